@@ -7,7 +7,7 @@ namespace calriNo
     /// Declaring the interface with CoClass lets C# code write "new DefineBlock()", which creates a
     /// DefineBlockClass COM object.
     /// </summary>
-    [CoClass(typeof(DefineBlockClass)), Guid("6144F7B5-B360-11D3-8009-004026321E4F")]
+    [ComImport, CoClass(typeof(DefineBlockClass)), Guid("6144F7B5-B360-11D3-8009-004026321E4F")]
     public interface DefineBlock : IDefineBlock
     {
     }

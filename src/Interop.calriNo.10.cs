@@ -5,6 +5,41 @@ using System.Collections;
 
 namespace calriNo
 {
+    [ComImport, Guid("6256812C-B381-11D3-8009-004026321E4F"), TypeLibType((short) 4176)]
+    public interface IRegionData
+    {
+        [MethodImpl(MethodImplOptions.InternalCall), DispId(0x2801)]
+        [return: MarshalAs(UnmanagedType.Interface)]
+        IPrimitive Copy();
+        [MethodImpl(MethodImplOptions.InternalCall), DispId(0x2802)]
+        bool Validate([In, MarshalAs(UnmanagedType.Interface)] Document doc = null);
+        [MethodImpl(MethodImplOptions.InternalCall), DispId(0x2803)]
+        bool Move([In] double dX, [In] double dY);
+        [MethodImpl(MethodImplOptions.InternalCall), DispId(0x2804)]
+        bool Rotate([In, MarshalAs(UnmanagedType.Interface)] DPoint CenterPoint, [In] double dAngle);
+        [MethodImpl(MethodImplOptions.InternalCall), DispId(0x3801)]
+        bool CreateFromPoints([In] ZwRegionType Type, [In, MarshalAs(UnmanagedType.Interface)] DPoints TopPoints, [In, MarshalAs(UnmanagedType.BStr)] string sFileName = "");
+        [MethodImpl(MethodImplOptions.InternalCall), DispId(0x3802)]
+        bool CreateCircle([In] ZwRegionType Type, [In, MarshalAs(UnmanagedType.Interface)] DPoint CenterPoint, [In] double dRadius, [In, MarshalAs(UnmanagedType.BStr)] string sFileName = "");
+        [MethodImpl(MethodImplOptions.InternalCall), DispId(0x3803)]
+        bool CreateEllipse([In] ZwRegionType Type, [In, MarshalAs(UnmanagedType.Interface)] DPoint CenterPoint, [In] double dXRadius, [In] double dYRadius, [In] double dAngle, [In, MarshalAs(UnmanagedType.BStr)] string sFileName = "");
+        [MethodImpl(MethodImplOptions.InternalCall), DispId(0x3804)]
+        bool CreatePolygon([In] ZwRegionType Type, [In, MarshalAs(UnmanagedType.Interface)] DPoint CenterPoint, [In] double dRadius, [In] double dAngle, [In] int lCount, [In, MarshalAs(UnmanagedType.BStr)] string sFileName = "");
+        [MethodImpl(MethodImplOptions.InternalCall), DispId(0x3805)]
+        bool CreateSquare([In] ZwRegionType Type, [In, MarshalAs(UnmanagedType.Interface)] DPoint Point0, [In, MarshalAs(UnmanagedType.Interface)] DPoint Point1, [In, MarshalAs(UnmanagedType.BStr)] string sFileName = "");
+        [MethodImpl(MethodImplOptions.InternalCall), DispId(0x3806)]
+        bool CreateSquareC([In] ZwRegionType Type, [In, MarshalAs(UnmanagedType.Interface)] DPoint Point0, [In, MarshalAs(UnmanagedType.Interface)] DPoint Point1, [In] double dSize, [In, MarshalAs(UnmanagedType.BStr)] string sFileName = "");
+        [MethodImpl(MethodImplOptions.InternalCall), DispId(0x3807)]
+        bool CreateSquareR([In] ZwRegionType Type, [In, MarshalAs(UnmanagedType.Interface)] DPoint Point0, [In, MarshalAs(UnmanagedType.Interface)] DPoint Point1, [In] double dRadius, [In, MarshalAs(UnmanagedType.BStr)] string sFileName = "");
+        [MethodImpl(MethodImplOptions.InternalCall), DispId(0x3808)]
+        bool CreateFromElements([In] ZwRegionType Type, [In, MarshalAs(UnmanagedType.SafeArray, SafeArraySubType=VarEnum.VT_DISPATCH, SafeArrayUserDefinedSubType=typeof(IPrimitive))] ref Array Elements, [In, MarshalAs(UnmanagedType.BStr)] string sFileName = "");
+    }
+
+    [ComImport, CoClass(typeof(RegionDataClass)), Guid("6256812C-B381-11D3-8009-004026321E4F")]
+    public interface RegionData : IRegionData
+    {
+    }
+
     /// <summary>
     /// ClassInterface 0 is ClassInterfaceType.None, so no class interface is generated and every
     /// call goes through one of the implemented interfaces. TypeLibType 2 is the FCanCreate flag,
@@ -66,6 +101,18 @@ namespace calriNo
         extern bool IPrimitive.Rotate([In, MarshalAs(UnmanagedType.Interface)] DPoint CenterPoint, [In] double dAngle);
     }
 
+    [ComImport, Guid("6256802D-B381-11D3-8009-004026321E4F"), TypeLibType((short) 4176)]
+    public interface ISnap
+    {
+        [MethodImpl(MethodImplOptions.InternalCall), DispId(0x2801)]
+        bool Snapping([In, Out, MarshalAs(UnmanagedType.Interface)] ref DPoint SnapPoint, [In, MarshalAs(UnmanagedType.Interface)] View SnapView);
+    }
+
+    [ComImport, CoClass(typeof(SnapClass)), Guid("6256802D-B381-11D3-8009-004026321E4F")]
+    public interface Snap : ISnap
+    {
+    }
+
     [ComImport, TypeLibType((short) 2), ClassInterface((short) 0), Guid("6256802B-B381-11D3-8009-004026321E4F")]
     public class SnapClass : ISnap, Snap
     {
@@ -75,6 +122,11 @@ namespace calriNo
         /// </summary>
         [MethodImpl(MethodImplOptions.InternalCall), DispId(0x2801)]
         public virtual extern bool Snapping([In, Out, MarshalAs(UnmanagedType.Interface)] ref DPoint SnapPoint, [In, MarshalAs(UnmanagedType.Interface)] View SnapView);
+    }
+
+    [ComImport, CoClass(typeof(TextDataClass)), Guid("62568114-B381-11D3-8009-004026321E4F")]
+    public interface TextData : ITextData
+    {
     }
 
     [ComImport, Guid("62568112-B381-11D3-8009-004026321E4F"), ClassInterface((short) 0), TypeLibType((short) 2)]
@@ -101,6 +153,11 @@ namespace calriNo
         [MethodImpl(MethodImplOptions.InternalCall)]
         extern bool IPrimitive.Rotate([In, MarshalAs(UnmanagedType.Interface)] DPoint CenterPoint, [In] double dAngle);
     }
+
+	[ComImport, CoClass(typeof(ToolClass)), Guid("62600022-B381-11D3-8009-004026321E4F")]
+	public interface Tool : ITool, IToolEvents_Event
+	{
+	}
 
 	/// <summary>
 	/// ComSourceInterfaces takes a list of interface names separated by nulls and ended by a double
@@ -139,6 +196,56 @@ namespace calriNo
 		/// </summary>
 		[MethodImpl(MethodImplOptions.InternalCall), DispId(0x808)]
 		public virtual extern bool SetInputType([In] ZwKeyInType Type, [MarshalAs(UnmanagedType.BStr), In] string sPrompt = "");
+
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		extern void IToolEvents_Event.add_Connect(IToolEvents_ConnectEventHandler value);
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		extern void IToolEvents_Event.remove_Connect(IToolEvents_ConnectEventHandler value);
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		extern void IToolEvents_Event.add_DisConnect(IToolEvents_DisConnectEventHandler value);
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		extern void IToolEvents_Event.remove_DisConnect(IToolEvents_DisConnectEventHandler value);
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		extern void IToolEvents_Event.add_LButtonDown(IToolEvents_LButtonDownEventHandler value);
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		extern void IToolEvents_Event.remove_LButtonDown(IToolEvents_LButtonDownEventHandler value);
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		extern void IToolEvents_Event.add_LButtonDblck(IToolEvents_LButtonDblckEventHandler value);
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		extern void IToolEvents_Event.remove_LButtonDblck(IToolEvents_LButtonDblckEventHandler value);
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		extern void IToolEvents_Event.add_MouseMove(IToolEvents_MouseMoveEventHandler value);
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		extern void IToolEvents_Event.remove_MouseMove(IToolEvents_MouseMoveEventHandler value);
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		extern void IToolEvents_Event.add_BackOperation(IToolEvents_BackOperationEventHandler value);
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		extern void IToolEvents_Event.remove_BackOperation(IToolEvents_BackOperationEventHandler value);
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		extern void IToolEvents_Event.add_IsSnapOperation(IToolEvents_IsSnapOperationEventHandler value);
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		extern void IToolEvents_Event.remove_IsSnapOperation(IToolEvents_IsSnapOperationEventHandler value);
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		extern void IToolEvents_Event.add_RubberDisp(IToolEvents_RubberDispEventHandler value);
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		extern void IToolEvents_Event.remove_RubberDisp(IToolEvents_RubberDispEventHandler value);
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		extern void IToolEvents_Event.add_StatusChange(IToolEvents_StatusChangeEventHandler value);
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		extern void IToolEvents_Event.remove_StatusChange(IToolEvents_StatusChangeEventHandler value);
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		extern void IToolEvents_Event.add_KeyDown(IToolEvents_KeyDownEventHandler value);
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		extern void IToolEvents_Event.remove_KeyDown(IToolEvents_KeyDownEventHandler value);
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		extern void IToolEvents_Event.add_KeyInput(IToolEvents_KeyInputEventHandler value);
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		extern void IToolEvents_Event.remove_KeyInput(IToolEvents_KeyInputEventHandler value);
+	}
+
+	[ComImport, CoClass(typeof(UserSymbolClass)), Guid("62600035-B381-11D3-8009-004026321E4F")]
+	public interface UserSymbol : IUserSymbol
+	{
 	}
 
 	[ComImport, Guid("62600033-B381-11D3-8009-004026321E4F"), ClassInterface((short)0), TypeLibType((short)2)]
@@ -166,6 +273,11 @@ namespace calriNo
 		public virtual extern bool Save([MarshalAs(UnmanagedType.BStr), In] string sFileName, [MarshalAs(UnmanagedType.Interface), In] Document doc);
 	}
 
+	[ComImport, CoClass(typeof(ViewClass)), Guid("D4210D82-B381-11D3-8009-004026321E4F")]
+	public interface View : IView
+	{
+	}
+
 	[ComImport, Guid("D4210D80-B381-11D3-8009-004026321E4F"), ClassInterface((short)0), TypeLibType((short)2)]
 	public class ViewClass : IView, View
 	{
@@ -186,6 +298,11 @@ namespace calriNo
 
 		[MethodImpl(MethodImplOptions.InternalCall), DispId(0x806)]
 		public virtual extern bool SetGridOrigin([In] double dX, [In] double dY);
+	}
+
+	[ComImport, CoClass(typeof(ViewsClass)), Guid("D4210D72-B381-11D3-8009-004026321E4F")]
+	public interface Views : IViews
+	{
 	}
 
 	[ComImport, Guid("D4210D70-B381-11D3-8009-004026321E4F"), TypeLibType((short)2), ClassInterface((short)0)]
@@ -539,6 +656,31 @@ namespace calriNo
         zwMarkHalfArrowR,
         zwMarkHalfArrowL,
 		zwMarkParallelLineL
+    }
+
+    public enum ZwPenWidth
+    {
+    }
+
+    public enum ZwPickupTextArrange
+    {
+        zwPickupTextFreeCorrect
+    }
+
+    public enum ZwPointMarkType
+    {
+    }
+
+    public enum ZwPolyLineType
+    {
+    }
+
+    public enum ZwRegionType
+    {
+    }
+
+    public enum ZwToolMode
+    {
     }
 
 }

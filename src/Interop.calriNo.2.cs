@@ -2,7 +2,13 @@ namespace calriNo
 {
     using System;
     using System.Reflection;
+    using System.Runtime.CompilerServices;
     using System.Runtime.InteropServices;
+
+    [ComImport, CoClass(typeof(ApplicationClass)), Guid("7C889D02-AAD5-11CF-B89D-00A0240C947C")]
+    public interface Application : IApplication, IApplicationEvents_Event
+    {
+    }
 
     [ClassInterface(ClassInterfaceType.None)]
     [ComSourceInterfaces("calriNo.IApplicationEvents\0\0")]
@@ -41,6 +47,16 @@ namespace calriNo
         public virtual extern void EndCommand();
         [DispId(0x80a)]
         public virtual extern bool ReflectDefaultTemplate();
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        extern void IApplicationEvents_Event.add_Quit(IApplicationEvents_QuitEventHandler d);
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        extern void IApplicationEvents_Event.remove_Quit(IApplicationEvents_QuitEventHandler d);
+    }
+
+    [ComImport, CoClass(typeof(ArcDataClass)), Guid("6256810B-B381-11D3-8009-004026321E4F")]
+    public interface ArcData : IArcData
+    {
     }
 
     [ClassInterface(ClassInterfaceType.None)]
@@ -72,6 +88,11 @@ namespace calriNo
         extern bool IPrimitive.Rotate([In, MarshalAs(UnmanagedType.Interface)] DPoint CenterPoint, [In] double dAngle);
     }
 
+    [ComImport, CoClass(typeof(BalloonDataClass)), Guid("6256811D-B381-11D3-8009-004026321E4F")]
+    public interface BalloonData : IBalloonData
+    {
+    }
+
     [ClassInterface(ClassInterfaceType.None)]
     [TypeLibType(TypeLibTypeFlags.FCanCreate)]
     [Guid("6256811B-B381-11D3-8009-004026321E4F")]
@@ -97,6 +118,11 @@ namespace calriNo
         extern bool IPrimitive.Validate([In, MarshalAs(UnmanagedType.Interface)] Document doc = null);
         extern bool IPrimitive.Move([In] double dX, [In] double dY);
         extern bool IPrimitive.Rotate([In, MarshalAs(UnmanagedType.Interface)] DPoint CenterPoint, [In] double dAngle);
+    }
+
+    [ComImport, CoClass(typeof(BlockDataClass)), Guid("62568132-B381-11D3-8009-004026321E4F")]
+    public interface BlockData : IBlockData
+    {
     }
 
     /// <summary>

@@ -5,6 +5,16 @@ namespace calriNo
     using System.Runtime.InteropServices;
     using System.Runtime.CompilerServices;
 
+    [ComImport, Guid("D4210D52-23CB-11CF-9F3D-00A0240C947C")]
+    public interface Document : IDocumentEvents_Event
+    {
+    }
+
+    [ComImport, CoClass(typeof(DocumentsClass)), Guid("D4210D62-23CB-11CF-9F3D-00A0240C947C")]
+    public interface Documents : IDocuments
+    {
+    }
+
     [ClassInterface(ClassInterfaceType.None), Guid("D4210D60-23CB-11CF-9F3D-00A0240C947C"), TypeLibType(TypeLibTypeFlags.FCanCreate), ComImport]
     public class DocumentsClass : IDocuments, Documents, IEnumerable
     {
@@ -31,6 +41,11 @@ namespace calriNo
         public virtual extern Document OpenEx([In, MarshalAs(UnmanagedType.BStr)] string sFileName, [In, Optional, DefaultParameterValue(ZwFileType.zwFileTypeAuto)] ZwFileType Type, [In, Optional, DefaultParameterValue(false)] bool bDialog, [In, Optional, DefaultParameterValue(""), MarshalAs(UnmanagedType.BStr)] string sPassword, out int pSecurity);
     }
 
+    [ComImport, CoClass(typeof(DrawInfoClass)), Guid("62568021-B381-11D3-8009-004026321E4F")]
+    public interface DrawInfo : IDrawInfo
+    {
+    }
+
     [ClassInterface(ClassInterfaceType.None), TypeLibType(TypeLibTypeFlags.FCanCreate), Guid("6256801F-B381-11D3-8009-004026321E4F"), ComImport]
     public class DrawInfoClass : IDrawInfo, DrawInfo
     {
@@ -42,6 +57,11 @@ namespace calriNo
         public virtual extern bool SetScale([In] int lNume, [In] int lDeno);
         [MethodImpl(MethodImplOptions.InternalCall), DispId(0x2802)]
         public virtual extern bool SetSize([In] double lWidth, [In] double lHeight);
+    }
+
+    [ComImport, CoClass(typeof(EllipseArcDataClass)), Guid("62568111-B381-11D3-8009-004026321E4F")]
+    public interface EllipseArcData : IEllipseArcData
+    {
     }
 
     [ClassInterface(ClassInterfaceType.None), Guid("6256810F-B381-11D3-8009-004026321E4F"), TypeLibType(TypeLibTypeFlags.FCanCreate), ComImport]
@@ -87,6 +107,11 @@ namespace calriNo
         extern bool calriNo.IPrimitive.Rotate([In, MarshalAs(UnmanagedType.Interface)] DPoint CenterPoint, [In] double dAngle);
     }
 
+    [ComImport, CoClass(typeof(EllipseDataClass)), Guid("6256810E-B381-11D3-8009-004026321E4F")]
+    public interface EllipseData : IEllipseData
+    {
+    }
+
     [ClassInterface(ClassInterfaceType.None), TypeLibType(TypeLibTypeFlags.FCanCreate), Guid("6256810C-B381-11D3-8009-004026321E4F"), ComImport]
     public class EllipseDataClass : IEllipseData, EllipseData, IPrimitive
     {
@@ -128,6 +153,11 @@ namespace calriNo
         extern bool calriNo.IPrimitive.Move([In] double dX, [In] double dY);
         [MethodImpl(MethodImplOptions.InternalCall)]
         extern bool calriNo.IPrimitive.Rotate([In, MarshalAs(UnmanagedType.Interface)] DPoint CenterPoint, [In] double dAngle);
+    }
+
+    [ComImport, CoClass(typeof(GlobalClass)), Guid("6256804E-B381-11D3-8009-004026321E4F")]
+    public interface Global : IGlobal
+    {
     }
 
     /// <summary>

@@ -8,6 +8,11 @@ namespace calriNo
     using System.Runtime.InteropServices;
     
     
+    [ComImport, CoClass(typeof(GroupDataClass)), Guid("62568123-B381-11D3-8009-004026321E4F")]
+    public interface GroupData : IGroupData
+    {
+    }
+
     /// <summary>
     ///GroupDataClass に対する CoClass のラッパー クラスです。
     ///</summary>
@@ -311,6 +316,16 @@ namespace calriNo
         extern bool calriNo.IPrimitive.Rotate([In()] [MarshalAsAttribute(UnmanagedType.Interface)] DPoint CenterPoint, [In()] double dAngle);
     }
     
+    [ComImport, Guid("62568138-B381-11D3-8009-004026321E4F")]
+    public interface HatchParam
+    {
+    }
+
+    [ComImport, CoClass(typeof(HatchDataClass)), Guid("62568135-B381-11D3-8009-004026321E4F")]
+    public interface HatchData : IHatchData
+    {
+    }
+
     /// <summary>
     ///HatchDataClass に対する CoClass のラッパー クラスです。
     ///</summary>
@@ -390,6 +405,11 @@ namespace calriNo
         extern bool calriNo.IPrimitive.Rotate([In()] [MarshalAsAttribute(UnmanagedType.Interface)] DPoint CenterPoint, [In()] double dAngle);
     }
     
+    [ComImport, CoClass(typeof(HistorysClass)), Guid("6256802A-B381-11D3-8009-004026321E4F")]
+    public interface Historys : IHistorys
+    {
+    }
+
     /// <summary>
     ///HistorysClass に対する CoClass のラッパー クラスです。
     ///</summary>
@@ -415,6 +435,11 @@ namespace calriNo
         public virtual extern int Add([In()] [MarshalAs(UnmanagedType.BStr)] string sValue);
     }
     
+    [ComImport, CoClass(typeof(HyperLinkClass)), Guid("6256805A-B381-11D3-8009-004026321E4F")]
+    public interface HyperLink : IHyperLink
+    {
+    }
+
     /// <summary>
     ///HyperLinkClass に対する CoClass のラッパー クラスです。
     ///</summary>
@@ -434,6 +459,27 @@ namespace calriNo
         public virtual extern bool Run();
     }
     
+    [ComImport, Guid("62568027-B381-11D3-8009-004026321E4F"), TypeLibType(4176)]
+    public interface IHyperLinks : System.Collections.IEnumerable
+    {
+        [DispId(-4)]
+        [return: MarshalAs(UnmanagedType.CustomMarshaler, MarshalType="System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler, CustomMarshalers, Version=2.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a")]
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        new System.Collections.IEnumerator GetEnumerator();
+        [DispId(14337)]
+        [return: MarshalAsAttribute(UnmanagedType.Interface)]
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        HyperLink Add([In()] [MarshalAs(UnmanagedType.BStr)] string sKey, [In()] [MarshalAs(UnmanagedType.BStr)] string sValue);
+        [DispId(14338)]
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        bool Remove([In()] [MarshalAs(UnmanagedType.Struct)] object vIndex);
+    }
+
+    [ComImport, CoClass(typeof(HyperLinksClass)), Guid("62568027-B381-11D3-8009-004026321E4F")]
+    public interface HyperLinks : IHyperLinks
+    {
+    }
+
     /// <summary>
     ///HyperLinksClass に対する CoClass のラッパー クラスです。
     ///</summary>
@@ -573,6 +619,17 @@ namespace calriNo
     [ComVisible(false)]
     public delegate void IApplicationEvents_QuitEventHandler();
     
+    /// <summary>
+    /// ComEventInterface hands the provider on: the runtime creates it with the CAD object when a
+    /// caller subscribes through this interface.
+    /// </summary>
+    [ComEventInterface(typeof(IApplicationEvents), typeof(IApplicationEvents_EventProvider)), ComVisible(false)]
+    public interface IApplicationEvents_Event
+    {
+        void add_Quit(IApplicationEvents_QuitEventHandler d);
+        void remove_Quit(IApplicationEvents_QuitEventHandler d);
+    }
+
     /// <summary>
     ///IArcData インターフェイスを表わします。
     ///</summary>

@@ -31,6 +31,19 @@ namespace calriNo
     [ComVisible(false)]
     public delegate void IDocumentEvents_SavedEventHandler();
 
+    /// <summary>
+    /// ComEventInterface hands the provider on: the runtime creates it with the CAD object when a
+    /// caller subscribes through this interface.
+    /// </summary>
+    [ComEventInterface(typeof(IDocumentEvents), typeof(IDocumentEvents_EventProvider)), ComVisible(false)]
+    public interface IDocumentEvents_Event
+    {
+        void add_Saved(IDocumentEvents_SavedEventHandler value);
+        void remove_Saved(IDocumentEvents_SavedEventHandler value);
+        void add_Close(IDocumentEvents_CloseEventHandler value);
+        void remove_Close(IDocumentEvents_CloseEventHandler value);
+    }
+
     [ComImport, Guid("D4210D62-23CB-11CF-9F3D-00A0240C947C"), TypeLibType((short) 0x1050)]
     public interface IDocuments : IEnumerable
     {

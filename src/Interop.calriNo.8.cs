@@ -131,6 +131,37 @@ namespace calriNo
     }
     
     /// <summary>
+    /// ComEventInterface hands the provider on: the runtime creates it with the CAD object when a
+    /// caller subscribes through this interface.
+    /// </summary>
+    [ComEventInterface(typeof(IToolEvents), typeof(IToolEvents_EventProvider)), ComVisible(false)]
+    public interface IToolEvents_Event
+    {
+        void add_Connect(IToolEvents_ConnectEventHandler value);
+        void remove_Connect(IToolEvents_ConnectEventHandler value);
+        void add_DisConnect(IToolEvents_DisConnectEventHandler value);
+        void remove_DisConnect(IToolEvents_DisConnectEventHandler value);
+        void add_LButtonDown(IToolEvents_LButtonDownEventHandler value);
+        void remove_LButtonDown(IToolEvents_LButtonDownEventHandler value);
+        void add_LButtonDblck(IToolEvents_LButtonDblckEventHandler value);
+        void remove_LButtonDblck(IToolEvents_LButtonDblckEventHandler value);
+        void add_MouseMove(IToolEvents_MouseMoveEventHandler value);
+        void remove_MouseMove(IToolEvents_MouseMoveEventHandler value);
+        void add_BackOperation(IToolEvents_BackOperationEventHandler value);
+        void remove_BackOperation(IToolEvents_BackOperationEventHandler value);
+        void add_IsSnapOperation(IToolEvents_IsSnapOperationEventHandler value);
+        void remove_IsSnapOperation(IToolEvents_IsSnapOperationEventHandler value);
+        void add_RubberDisp(IToolEvents_RubberDispEventHandler value);
+        void remove_RubberDisp(IToolEvents_RubberDispEventHandler value);
+        void add_StatusChange(IToolEvents_StatusChangeEventHandler value);
+        void remove_StatusChange(IToolEvents_StatusChangeEventHandler value);
+        void add_KeyDown(IToolEvents_KeyDownEventHandler value);
+        void remove_KeyDown(IToolEvents_KeyDownEventHandler value);
+        void add_KeyInput(IToolEvents_KeyInputEventHandler value);
+        void remove_KeyInput(IToolEvents_KeyInputEventHandler value);
+    }
+
+    /// <summary>
     /// Dual interface, so callers may bind by vtable. Member order and signatures must stay exactly
     /// as declared, since vtable slots follow declaration order, not DispId.
     /// </summary>
@@ -280,6 +311,11 @@ namespace calriNo
         bool Save([In, MarshalAs(UnmanagedType.BStr)] string sFileName, [In, MarshalAs(UnmanagedType.Interface)] Document doc);
     }
     
+    [ComImport, CoClass(typeof(LayerClass)), Guid("62569042-B381-11D3-8009-004026321E4F")]
+    public interface Layer : ILayer
+    {
+    }
+
     /// <summary>
     /// The coclass wrappers carry ClassInterfaceType.None so that only the listed interfaces are
     /// exposed. Each extern member is bound to the engine's implementation by its DispId.
@@ -300,6 +336,11 @@ namespace calriNo
         public virtual extern bool SetScale([In] int lNume, [In] int lDeno);
     }
     
+    [ComImport, CoClass(typeof(LayersClass)), Guid("62569045-B381-11D3-8009-004026321E4F")]
+    public interface Layers : ILayers
+    {
+    }
+
     [Guid("62569043-B381-11D3-8009-004026321E4F")]
     [TypeLibType(TypeLibTypeFlags.FCanCreate)]
     [ClassInterface(ClassInterfaceType.None)]
@@ -362,6 +403,11 @@ namespace calriNo
         public virtual extern void SetLockAllLayers([In] bool bLock);
     }
     
+    [ComImport, CoClass(typeof(LineDataClass)), Guid("62568105-B381-11D3-8009-004026321E4F")]
+    public interface LineData : ILineData
+    {
+    }
+
     [Guid("62568103-B381-11D3-8009-004026321E4F")]
     [TypeLibType(TypeLibTypeFlags.FCanCreate)]
     [ClassInterface(ClassInterfaceType.None)]
@@ -412,6 +458,11 @@ namespace calriNo
         extern bool IPrimitive.Rotate([In, MarshalAs(UnmanagedType.Interface)] DPoint CenterPoint, [In] double dAngle);
     }
     
+    [ComImport, CoClass(typeof(MarkDataClass)), Guid("62568120-B381-11D3-8009-004026321E4F")]
+    public interface MarkData : IMarkData
+    {
+    }
+
     [Guid("6256811E-B381-11D3-8009-004026321E4F")]
     [TypeLibType(TypeLibTypeFlags.FCanCreate)]
     [ClassInterface(ClassInterfaceType.None)]
@@ -450,6 +501,32 @@ namespace calriNo
         extern bool IPrimitive.Rotate([In, MarshalAs(UnmanagedType.Interface)] DPoint CenterPoint, [In] double dAngle);
     }
     
+    [ComImport, Guid("62568057-B381-11D3-8009-004026321E4F")]
+    public interface Note
+    {
+    }
+
+    [ComImport, Guid("62568024-B381-11D3-8009-004026321E4F"), TypeLibType((short) 4176)]
+    public interface INotes : IEnumerable
+    {
+        [DispId(-4)]
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [return: MarshalAs(UnmanagedType.CustomMarshaler, MarshalType="System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler, CustomMarshalers, Version=2.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a")]
+        new IEnumerator GetEnumerator();
+        [DispId(14337)]
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [return: MarshalAs(UnmanagedType.Interface)]
+        Note Add([In, MarshalAs(UnmanagedType.BStr)] string sKey, [In, MarshalAs(UnmanagedType.BStr)] string sValue);
+        [DispId(14338)]
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        bool Remove([In, MarshalAs(UnmanagedType.Struct)] object vIndex);
+    }
+
+    [ComImport, CoClass(typeof(NotesClass)), Guid("62568024-B381-11D3-8009-004026321E4F")]
+    public interface Notes : INotes
+    {
+    }
+
     [Guid("62568022-B381-11D3-8009-004026321E4F")]
     [TypeLibType(TypeLibTypeFlags.FCanCreate)]
     [ClassInterface(ClassInterfaceType.None)]

@@ -5,6 +5,11 @@ namespace calriNo
     using System;
     using System.Runtime.InteropServices;
 
+    [ComImport, CoClass(typeof(OleItemDataClass)), Guid("62568129-B381-11D3-8009-004026321E4F")]
+    public interface OleItemData : IOleItemData
+    {
+    }
+
     /// <summary>
     /// Runtime-callable wrapper for a COM class; every member is InternalCall, so calls are
     /// forwarded to the registered COM object and nothing here runs in managed code. The GUID must
@@ -48,6 +53,11 @@ namespace calriNo
         public extern virtual bool Create([MarshalAs(UnmanagedType.Interface), In] Document doc, [MarshalAs(UnmanagedType.BStr), In] string sFileName, [MarshalAs(UnmanagedType.Interface), In] DPoint FirstPoint, [MarshalAs(UnmanagedType.Interface), In] DPoint LastPoint, [In] ZwLinkType zwLink, [In] bool bIcon);
     }
 
+    [ComImport, CoClass(typeof(PPartsClass)), Guid("62600032-B381-11D3-8009-004026321E4F")]
+    public interface PParts : IPParts
+    {
+    }
+
     /// <summary>
     /// PPartsClass and PartsClass share DispIds 0x2801 to 0x2804 with the same signatures; only
     /// PartsClass adds Create and Save.
@@ -66,6 +76,11 @@ namespace calriNo
         public extern virtual bool Rotate([In] double dAngle);
         [DispId(0x2804), System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         public extern virtual bool Move([In] double dX, [In] double dY);
+    }
+
+    [ComImport, CoClass(typeof(PartsClass)), Guid("6260002C-B381-11D3-8009-004026321E4F")]
+    public interface Parts : IParts
+    {
     }
 
     [ComImport, TypeLibType((System.Int16)2), ClassInterface((System.Int16)0), Guid("6260002A-B381-11D3-8009-004026321E4F")]
@@ -87,6 +102,29 @@ namespace calriNo
         public extern virtual bool Create([MarshalAs(UnmanagedType.Interface), In] Document doc, [MarshalAs(UnmanagedType.Interface), In] DPoint BasePoint);
         [DispId(0x2806), System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         public extern virtual bool Save([MarshalAs(UnmanagedType.BStr), In] string sFileName, [In, MarshalAs(UnmanagedType.Interface)] Document doc);
+    }
+
+    [ComImport, Guid("62568126-B381-11D3-8009-004026321E4F"), TypeLibType((System.Int16)4176)]
+    public interface IPickupData
+    {
+        [DispId(0x2801), System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [return: MarshalAs(UnmanagedType.Interface)]
+        IPrimitive Copy();
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall), DispId(0x2802)]
+        bool Validate([MarshalAs(UnmanagedType.Interface), In] Document doc = null);
+        [DispId(0x2803), System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        bool Move([In] double dX, [In] double dY);
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall), DispId(0x2804)]
+        bool Rotate([MarshalAs(UnmanagedType.Interface), In] DPoint CenterPoint, [In] double dAngle);
+        [DispId(0x3801), System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        bool Create([MarshalAs(UnmanagedType.Interface), In] Document doc, [MarshalAs(UnmanagedType.Interface), In] DPoint StartPoint, [MarshalAs(UnmanagedType.Interface), In] DPoint CornerPoint, [MarshalAs(UnmanagedType.Interface), In] DPoint EndPoint, [MarshalAs(UnmanagedType.Interface), In] DPoint TextPoint, [MarshalAs(UnmanagedType.BStr), In] string sText);
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall), DispId(0x3802)]
+        bool CreateEx([MarshalAs(UnmanagedType.Interface), In] Document doc, [MarshalAs(UnmanagedType.Interface), In] DPoint StartPoint, [MarshalAs(UnmanagedType.Interface), In] DPoint CornerPoint, [MarshalAs(UnmanagedType.Interface), In] DPoint EndPoint, [MarshalAs(UnmanagedType.Interface), In] DPoint TextPoint, [MarshalAs(UnmanagedType.BStr), In] string sText, [In] ZwPickupTextArrange Arrange = ZwPickupTextArrange.zwPickupTextFreeCorrect);
+    }
+
+    [ComImport, CoClass(typeof(PickupDataClass)), Guid("62568126-B381-11D3-8009-004026321E4F")]
+    public interface PickupData : IPickupData
+    {
     }
 
     [ComImport, TypeLibType((System.Int16)2), ClassInterface((System.Int16)0), Guid("62568124-B381-11D3-8009-004026321E4F")]
@@ -122,6 +160,16 @@ namespace calriNo
         extern bool IPrimitive.Rotate([MarshalAs(UnmanagedType.Interface), In] DPoint CenterPoint, [In] double dAngle);
     }
 
+    [ComImport, Guid("62568030-B381-11D3-8009-004026321E4F")]
+    public interface PlotPen
+    {
+    }
+
+    [ComImport, CoClass(typeof(PlotPensClass)), Guid("62568033-B381-11D3-8009-004026321E4F")]
+    public interface PlotPens : IPlotPens
+    {
+    }
+
     /// <summary>
     /// Implements System.Collections.IEnumerable so the pen table can be used in a foreach loop.
     /// </summary>
@@ -151,6 +199,11 @@ namespace calriNo
         public extern virtual bool Remove([In] int lIndex);
     }
 
+    [ComImport, CoClass(typeof(PointDataClass)), Guid("6256812F-B381-11D3-8009-004026321E4F")]
+    public interface PointData : IPointData
+    {
+    }
+
     /// <summary>
     /// DefaultMember("Center") makes Center the default member for late-bound and VB-style callers;
     /// the property itself is declared on the interface.
@@ -177,6 +230,11 @@ namespace calriNo
         extern bool IPrimitive.Move([In] double dX, [In] double dY);
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         extern bool IPrimitive.Rotate([MarshalAs(UnmanagedType.Interface), In] DPoint CenterPoint, [In] double dAngle);
+    }
+
+    [ComImport, CoClass(typeof(PolyLineDataClass)), Guid("62568117-B381-11D3-8009-004026321E4F")]
+    public interface PolyLineData : IPolyLineData
+    {
     }
 
     [ComImport, TypeLibType((System.Int16)2), ClassInterface((System.Int16)0), Guid("62568115-B381-11D3-8009-004026321E4F")]
@@ -221,6 +279,11 @@ namespace calriNo
         extern bool IPrimitive.Move([In] double dX, [In] double dY);
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         extern bool IPrimitive.Rotate([MarshalAs(UnmanagedType.Interface), In] DPoint CenterPoint, [In] double dAngle);
+    }
+
+    [ComImport, CoClass(typeof(PrimitiveClass)), Guid("62568102-B381-11D3-8009-004026321E4F")]
+    public interface Primitive : IPrimitive
+    {
     }
 
     /// <summary>

@@ -619,6 +619,31 @@ namespace calriNo {
 			m_ConnectionPointContainer = (IConnectionPointContainer)pUnk;
 		}
 
+		/// <summary>
+		/// Runs on teardown: unadvises every sink still advised and releases the connection point. A
+		/// failure from the component here is swallowed, so it does not escape Dispose.
+		/// </summary>
+		public void Finalize() {
+			Monitor.Enter(this);
+			try {
+				if( m_ConnectionPoint != null ) {
+					int count = m_aEventSinkHelpers.Count;
+					for( int i = 0; i < count; ++i ) {
+						IToolEvents_SinkHelper eventSinkHelper = (IToolEvents_SinkHelper)m_aEventSinkHelpers[i];
+						m_ConnectionPoint.Unadvise(eventSinkHelper.m_dwCookie);
+					}
+					Marshal.ReleaseComObject(m_ConnectionPoint);
+				}
+			}
+			catch( Exception ) {
+			}
+			finally {
+				m_ConnectionPoint = null;
+				m_aEventSinkHelpers = null;
+				Monitor.Exit(this);
+			}
+		}
+
 		public void Dispose() {
 			Finalize();
 			GC.SuppressFinalize(this);
@@ -764,6 +789,27 @@ namespace calriNo {
 		public IDocumentEvents_EventProvider(object pUnk) {
 			m_ConnectionPointContainer = (IConnectionPointContainer)pUnk;
 		}
+		public void Finalize() {
+			Monitor.Enter(this);
+			try {
+				if( m_ConnectionPoint != null ) {
+					int count = m_aEventSinkHelpers.Count;
+					for( int i = 0; i < count; ++i ) {
+						IDocumentEvents_SinkHelper eventSinkHelper = (IDocumentEvents_SinkHelper)m_aEventSinkHelpers[i];
+						m_ConnectionPoint.Unadvise(eventSinkHelper.m_dwCookie);
+					}
+					Marshal.ReleaseComObject(m_ConnectionPoint);
+				}
+			}
+			catch( Exception ) {
+			}
+			finally {
+				m_ConnectionPoint = null;
+				m_aEventSinkHelpers = null;
+				Monitor.Exit(this);
+			}
+		}
+
 		public void Dispose() {
 			Finalize();
 			GC.SuppressFinalize(this);
@@ -792,6 +838,34 @@ namespace calriNo {
 		internal IApplicationEvents_SinkHelper() {
 			m_dwCookie = 0;
 			m_QuitDelegate = null;
+		}
+	}
+	#endregion
+
+	#region IApplicationEvents_Event Event Source Provider
+	/// <summary>
+	/// The teardown part of the application event provider; the rest is in Interop.calriNo.2.cs.
+	/// </summary>
+	internal sealed partial class IApplicationEvents_EventProvider {
+		public void Finalize() {
+			Monitor.Enter(this);
+			try {
+				if( m_ConnectionPoint != null ) {
+					int count = m_aEventSinkHelpers.Count;
+					for( int i = 0; i < count; ++i ) {
+						IApplicationEvents_SinkHelper eventSinkHelper = (IApplicationEvents_SinkHelper)m_aEventSinkHelpers[i];
+						m_ConnectionPoint.Unadvise(eventSinkHelper.m_dwCookie);
+					}
+					Marshal.ReleaseComObject(m_ConnectionPoint);
+				}
+			}
+			catch( Exception ) {
+			}
+			finally {
+				m_ConnectionPoint = null;
+				m_aEventSinkHelpers = null;
+				Monitor.Exit(this);
+			}
 		}
 	}
 	#endregion

@@ -5,28 +5,6 @@ namespace calriNo
     using System.Runtime.CompilerServices;
     using System.Runtime.InteropServices;
 
-    /// <summary>
-    /// TypeLibType 0x1050 marks the interface as dispatchable and dual, so every call goes through
-    /// the DispId values below; changing a DispId breaks the binding to the component.
-    /// </summary>
-    [ComImport, Guid("62568015-B381-11D3-8009-004026321E4F"), TypeLibType((short) 0x1050)]
-    public interface IDPoints : IEnumerable
-    {
-        /// <summary>
-        /// DISPID_NEWENUM (-4) is the COM enumeration slot; the custom marshaler wraps the returned
-        /// IEnumVARIANT so foreach works over the points. The "new" modifier is required because
-        /// IEnumerable already declares GetEnumerator.
-        /// </summary>
-        [MethodImpl(MethodImplOptions.InternalCall), DispId(-4)]
-        [return: MarshalAs(UnmanagedType.CustomMarshaler, MarshalType="System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler, CustomMarshalers, Version=2.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a")]
-        new IEnumerator GetEnumerator();
-        [MethodImpl(MethodImplOptions.InternalCall), DispId(0x2801)]
-        [return: MarshalAs(UnmanagedType.Interface)]
-        DPoint Add([In] double dX, [In] double dY);
-        [DispId(0x2802), MethodImpl(MethodImplOptions.InternalCall)]
-        bool Remove([In] int lIndex);
-    }
-
     [ComImport, Guid("6256805D-B381-11D3-8009-004026321E4F"), TypeLibType((short) 0x1050)]
     public interface IDefineBlock : IEnumerable
     {

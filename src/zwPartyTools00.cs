@@ -20,7 +20,7 @@ namespace calriNo
 	/// method, so the order must stay as it is.
 	/// </summary>
 	[System.Runtime.InteropServices.ComImport()]
-	[System.Runtime.InteropServices.Guid("90OL4FP9-73E1-19E4-F2Z5-0Z6C7209AC0F")]
+	[System.Runtime.InteropServices.Guid("62568F02-B381-11D3-8009-004026321E4F")]
 	[System.Runtime.InteropServices.TypeLibType(((System.Int16)(4464)))]
 	public interface ICADDB
 	{
@@ -829,7 +829,7 @@ namespace calriNo
 	/// dispatch ids given here, so the circle's own slots come in this order.
 	/// </summary>
 	[System.Runtime.InteropServices.ComImport()]
-	[System.Runtime.InteropServices.Guid("E644BC2B-9314-45C2-8620-5F8049E31669")]
+	[System.Runtime.InteropServices.Guid("62568108-B381-11D3-8009-004026321E4F")]
 	[System.Runtime.InteropServices.TypeLibType(((System.Int16)(4464)))]
 	public interface ICircleData : IPrimitive
 	{
@@ -923,7 +923,7 @@ namespace calriNo
 	/// Toolbar collection. It exposes only enumeration.
 	/// </summary>
 	[System.Runtime.InteropServices.ComImport()]
-	[System.Runtime.InteropServices.Guid("90015FP9-73E1-19E4-F3BL-0Z6C7209GC0D")]
+	[System.Runtime.InteropServices.Guid("62600029-B381-11D3-8009-004026321E4F")]
 	[System.Runtime.InteropServices.TypeLibType(((System.Int16)(4464)))]
 	public interface ICommandBars
 	{
@@ -956,6 +956,12 @@ namespace calriNo
 		public virtual extern System.Collections.IEnumerator GetEnumerator();
 	}
 	
+	[System.Runtime.InteropServices.ComImport()]
+	[System.Runtime.InteropServices.Guid("62568012-B381-11D3-8009-004026321E4F")]
+	public interface DPoint
+	{
+	}
+
 	/// <summary>
 	/// CoClass lets "new DPoints()" create a DPointsClass.
 	/// </summary>
@@ -970,7 +976,7 @@ namespace calriNo
 	/// Point collection, enumerable with foreach through the DispId -4 enumerator.
 	/// </summary>
 	[System.Runtime.InteropServices.ComImport()]
-	[System.Runtime.InteropServices.Guid("55FFA8P6-73E1-19E4-G1KL-0Z6C720987H2")]
+	[System.Runtime.InteropServices.Guid("62568015-B381-11D3-8009-004026321E4F")]
 	[System.Runtime.InteropServices.TypeLibType(((System.Int16)(4464)))]
 	public interface IDPoints
 	{
