@@ -2,7 +2,6 @@ using System;
 using System.Linq;
 using System.Reflection;
 using System.Runtime.InteropServices;
-using calriNo;
 using Xunit;
 
 namespace calriNo.Tests
