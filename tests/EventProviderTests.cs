@@ -182,6 +182,12 @@ namespace calriNo.Tests
             Assert.Empty(tool.Advised);
             Assert.Empty(doc.Advised);
             Assert.Empty(app.Advised);
+
+            // Dispose also let go of each connection point: a new handler asks for it afresh.
+            toolEvents.add_Connect(vw => { });
+            docEvents.add_Saved(() => { });
+            appEvents.add_Quit(() => { });
+            Assert.All(new[] { tool, doc, app }, source => Assert.Equal(2, source.AskedFor.Count));
         }
     }
 }
