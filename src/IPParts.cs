@@ -6,7 +6,7 @@ namespace calriNo
     /// </summary>
     [global::System.Runtime.InteropServices.ComImport()]
     [global::System.Runtime.InteropServices.Guid("62600032-B381-11D3-8009-004026321E4F")]
-    [global::System.Runtime.InteropServices.TypeLibType(((short)(4176)))]
+    [global::System.Runtime.InteropServices.TypeLibType(global::System.Runtime.InteropServices.TypeLibTypeFlags.FDual | global::System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable | global::System.Runtime.InteropServices.TypeLibTypeFlags.FHidden)]
     public interface IPParts
     {
         /// <summary>

@@ -5,7 +5,7 @@ using System.Collections;
 
 namespace calriNo
 {
-    [ComImport, Guid("6256812C-B381-11D3-8009-004026321E4F"), TypeLibType((short) 4176)]
+    [ComImport, Guid("6256812C-B381-11D3-8009-004026321E4F"), TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FHidden)]
     public interface IRegionData
     {
         [MethodImpl(MethodImplOptions.InternalCall), DispId(0x2801)]
@@ -41,11 +41,10 @@ namespace calriNo
     }
 
     /// <summary>
-    /// ClassInterface 0 is ClassInterfaceType.None, so no class interface is generated and every
-    /// call goes through one of the implemented interfaces. TypeLibType 2 is the FCanCreate flag,
-    /// which lets the coclass be created with new.
+    /// With ClassInterfaceType.None no class interface is generated, so every call goes through
+    /// one of the implemented interfaces. The FCanCreate flag lets the coclass be created with new.
     /// </summary>
-    [ComImport, ClassInterface((short) 0), Guid("6256812A-B381-11D3-8009-004026321E4F"), TypeLibType((short) 2)]
+    [ComImport, ClassInterface(ClassInterfaceType.None), Guid("6256812A-B381-11D3-8009-004026321E4F"), TypeLibType(TypeLibTypeFlags.FCanCreate)]
     public class RegionDataClass : IRegionData, RegionData, IPrimitive
     {
         /// <summary>
@@ -101,7 +100,7 @@ namespace calriNo
         extern bool IPrimitive.Rotate([In, MarshalAs(UnmanagedType.Interface)] DPoint CenterPoint, [In] double dAngle);
     }
 
-    [ComImport, Guid("6256802D-B381-11D3-8009-004026321E4F"), TypeLibType((short) 4176)]
+    [ComImport, Guid("6256802D-B381-11D3-8009-004026321E4F"), TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FHidden)]
     public interface ISnap
     {
         [MethodImpl(MethodImplOptions.InternalCall), DispId(0x2801)]
@@ -113,7 +112,7 @@ namespace calriNo
     {
     }
 
-    [ComImport, TypeLibType((short) 2), ClassInterface((short) 0), Guid("6256802B-B381-11D3-8009-004026321E4F")]
+    [ComImport, TypeLibType(TypeLibTypeFlags.FCanCreate), ClassInterface(ClassInterfaceType.None), Guid("6256802B-B381-11D3-8009-004026321E4F")]
     public class SnapClass : ISnap, Snap
     {
         /// <summary>
@@ -129,7 +128,7 @@ namespace calriNo
     {
     }
 
-    [ComImport, Guid("62568112-B381-11D3-8009-004026321E4F"), ClassInterface((short) 0), TypeLibType((short) 2)]
+    [ComImport, Guid("62568112-B381-11D3-8009-004026321E4F"), ClassInterface(ClassInterfaceType.None), TypeLibType(TypeLibTypeFlags.FCanCreate)]
     public class TextDataClass : ITextData, TextData, IPrimitive
     {
         [MethodImpl(MethodImplOptions.InternalCall), DispId(0x2801)]
@@ -163,7 +162,7 @@ namespace calriNo
 	/// ComSourceInterfaces takes a list of interface names separated by nulls and ended by a double
 	/// null. This is what wires IToolEvents into the IToolEvents_Event handlers on this class.
 	/// </summary>
-	[ComImport, TypeLibType((short)2), ComSourceInterfaces("calriNo.IToolEvents\0\0"), ClassInterface((short)0), Guid("62600020-B381-11D3-8009-004026321E4F")]
+	[ComImport, TypeLibType(TypeLibTypeFlags.FCanCreate), ComSourceInterfaces("calriNo.IToolEvents\0\0"), ClassInterface(ClassInterfaceType.None), Guid("62600020-B381-11D3-8009-004026321E4F")]
 	public class ToolClass : ITool, Tool, IToolEvents_Event
 	{
 		[MethodImpl(MethodImplOptions.InternalCall), DispId(0x801)]
@@ -248,7 +247,7 @@ namespace calriNo
 	{
 	}
 
-	[ComImport, Guid("62600033-B381-11D3-8009-004026321E4F"), ClassInterface((short)0), TypeLibType((short)2)]
+	[ComImport, Guid("62600033-B381-11D3-8009-004026321E4F"), ClassInterface(ClassInterfaceType.None), TypeLibType(TypeLibTypeFlags.FCanCreate)]
 	public class UserSymbolClass : IUserSymbol, UserSymbol
 	{
 		[MethodImpl(MethodImplOptions.InternalCall), DispId(0x2801)]
@@ -278,7 +277,7 @@ namespace calriNo
 	{
 	}
 
-	[ComImport, Guid("D4210D80-B381-11D3-8009-004026321E4F"), ClassInterface((short)0), TypeLibType((short)2)]
+	[ComImport, Guid("D4210D80-B381-11D3-8009-004026321E4F"), ClassInterface(ClassInterfaceType.None), TypeLibType(TypeLibTypeFlags.FCanCreate)]
 	public class ViewClass : IView, View
 	{
 		[MethodImpl(MethodImplOptions.InternalCall), DispId(0x801)]
@@ -305,7 +304,7 @@ namespace calriNo
 	{
 	}
 
-	[ComImport, Guid("D4210D70-B381-11D3-8009-004026321E4F"), TypeLibType((short)2), ClassInterface((short)0)]
+	[ComImport, Guid("D4210D70-B381-11D3-8009-004026321E4F"), TypeLibType(TypeLibTypeFlags.FCanCreate), ClassInterface(ClassInterfaceType.None)]
 	public class ViewsClass : IViews, Views, IEnumerable
 	{
 		/// <summary>

@@ -34,14 +34,14 @@ namespace calriNo
         [DispId(0x806)]
         public virtual extern bool CommandEnableReset();
         /// <summary>
-        /// Flag 0x40 marks the method hidden in the type library. It stays callable.
+        /// FHidden marks the method hidden in the type library. It stays callable.
         /// </summary>
-        [TypeLibFunc(0x40), DispId(0x807)]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden), DispId(0x807)]
         public virtual extern bool SelectPrinterEx([In, MarshalAs(UnmanagedType.BStr)] string sPrinter, [In, MarshalAs(UnmanagedType.BStr)] string sPaper, [In] bool bPortrait, [In] int lTray);
         /// <summary>
         /// Pairs with SelectPrinterEx, which additionally takes a tray number.
         /// </summary>
-        [TypeLibFunc(0x40), DispId(0x808)]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden), DispId(0x808)]
         public virtual extern void TermSelectPrinterEx();
         [DispId(0x809)]
         public virtual extern void EndCommand();

@@ -16,7 +16,7 @@ namespace calriNo
     /// <summary>
     ///GroupDataClass に対する CoClass のラッパー クラスです。
     ///</summary>
-    [TypeLibType(2)]
+    [TypeLibType(TypeLibTypeFlags.FCanCreate)]
     [Guid("62568121-B381-11D3-8009-004026321E4F")]
     [ComImport()]
     [ClassInterface(ClassInterfaceType.None)]
@@ -329,7 +329,7 @@ namespace calriNo
     /// <summary>
     ///HatchDataClass に対する CoClass のラッパー クラスです。
     ///</summary>
-    [TypeLibType(2)]
+    [TypeLibType(TypeLibTypeFlags.FCanCreate)]
     [Guid("62568133-B381-11D3-8009-004026321E4F")]
     [ComImport()]
     [ClassInterface(ClassInterfaceType.None)]
@@ -413,7 +413,7 @@ namespace calriNo
     /// <summary>
     ///HistorysClass に対する CoClass のラッパー クラスです。
     ///</summary>
-    [TypeLibType(2)]
+    [TypeLibType(TypeLibTypeFlags.FCanCreate)]
     [Guid("62568028-B381-11D3-8009-004026321E4F")]
     [ComImport()]
     [ClassInterface(ClassInterfaceType.None)]
@@ -443,7 +443,7 @@ namespace calriNo
     /// <summary>
     ///HyperLinkClass に対する CoClass のラッパー クラスです。
     ///</summary>
-    [TypeLibType(2)]
+    [TypeLibType(TypeLibTypeFlags.FCanCreate)]
     [Guid("62568058-B381-11D3-8009-004026321E4F")]
     [ComImport()]
     [DefaultMember("Value")]
@@ -459,7 +459,7 @@ namespace calriNo
         public virtual extern bool Run();
     }
     
-    [ComImport, Guid("62568027-B381-11D3-8009-004026321E4F"), TypeLibType(4176)]
+    [ComImport, Guid("62568027-B381-11D3-8009-004026321E4F"), TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FHidden)]
     public interface IHyperLinks : System.Collections.IEnumerable
     {
         [DispId(-4)]
@@ -483,7 +483,7 @@ namespace calriNo
     /// <summary>
     ///HyperLinksClass に対する CoClass のラッパー クラスです。
     ///</summary>
-    [TypeLibType(2)]
+    [TypeLibType(TypeLibTypeFlags.FCanCreate)]
     [Guid("62568025-B381-11D3-8009-004026321E4F")]
     [ComImport()]
     [ClassInterface(ClassInterfaceType.None)]
@@ -517,7 +517,7 @@ namespace calriNo
     ///IApplication インターフェイスを表わします。
     ///</summary>
     [ComImport()]
-    [TypeLibType(4176)]
+    [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FHidden)]
     [Guid("7C889D02-AAD5-11CF-B89D-00A0240C947C")]
     public interface IApplication
     {
@@ -568,7 +568,7 @@ namespace calriNo
         ///SelectPrinterEx メソッドを表わします。
         ///</summary>
         [DispId(2055)]
-        [TypeLibFunc(64)]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden)]
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         bool SelectPrinterEx([In()] [MarshalAs(UnmanagedType.BStr)] string sPrinter, [In()] [MarshalAs(UnmanagedType.BStr)] string sPaper, [In()] bool bPortrait, [In()] int lTray);
         
@@ -576,7 +576,7 @@ namespace calriNo
         ///TermSelectPrinterEx メソッドを表わします。
         ///</summary>
         [DispId(2056)]
-        [TypeLibFunc(64)]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden)]
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         void TermSelectPrinterEx();
         
@@ -599,7 +599,7 @@ namespace calriNo
     ///IApplicationEvents イベント インターフェイスを表わします。
     ///</summary>
     [ComImport()]
-    [TypeLibType(4112)]
+    [TypeLibType(TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FHidden)]
     [InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
     [Guid("7C889D03-AAD5-11CF-B89D-00A0240C947C")]
     public interface IApplicationEvents
@@ -634,7 +634,7 @@ namespace calriNo
     ///IArcData インターフェイスを表わします。
     ///</summary>
     [ComImport()]
-    [TypeLibType(4176)]
+    [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FHidden)]
     [Guid("6256810B-B381-11D3-8009-004026321E4F")]
     public interface IArcData
     {

@@ -13,7 +13,7 @@ namespace calriNo
     /// The shape interfaces below share DispIds 10241 to 10244 for Copy, Validate, Move and Rotate.
     /// Members that only a given shape has start at 14337 and above.
     /// </summary>
-    [TypeLibType(((short)4176)), Guid("6256811D-B381-11D3-8009-004026321E4F")]
+    [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FHidden), Guid("6256811D-B381-11D3-8009-004026321E4F")]
     [ComImport()]
     public interface IBalloonData
     {
@@ -56,7 +56,7 @@ namespace calriNo
     /// DefaultMember names BlockName, so late-bound default access resolves to it, even though no
     /// BlockName member is declared in this interface.
     /// </summary>
-    [TypeLibType(((short)4176)), Guid("62568132-B381-11D3-8009-004026321E4F")]
+    [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FHidden), Guid("62568132-B381-11D3-8009-004026321E4F")]
     [ComImport()]
     [DefaultMember("BlockName")]
     public interface IBlockData

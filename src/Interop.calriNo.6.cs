@@ -6,11 +6,11 @@ namespace calriNo
     using System.Runtime.InteropServices;
 
     /// <summary>
-    /// Dispatch-only event sink (InterfaceType 2 is InterfaceIsIDispatch): the component raises
+    /// Dispatch-only event sink: the component raises
     /// Saved and Close through IDispatch::Invoke by DispId, so the DispIds must stay 1 and 2 while
     /// member order does not matter.
     /// </summary>
-    [ComImport, Guid("D4210D54-23CB-11CF-9F3D-00A0240C947C"), InterfaceType((short) 2), TypeLibType((short) 0x1010)]
+    [ComImport, Guid("D4210D54-23CB-11CF-9F3D-00A0240C947C"), InterfaceType(ComInterfaceType.InterfaceIsIDispatch), TypeLibType(TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FHidden)]
     public interface IDocumentEvents
     {
         /// <summary>
@@ -44,7 +44,7 @@ namespace calriNo
         void remove_Close(IDocumentEvents_CloseEventHandler value);
     }
 
-    [ComImport, Guid("D4210D62-23CB-11CF-9F3D-00A0240C947C"), TypeLibType((short) 0x1050)]
+    [ComImport, Guid("D4210D62-23CB-11CF-9F3D-00A0240C947C"), TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FHidden)]
     public interface IDocuments : IEnumerable
     {
         /// <summary>
@@ -78,7 +78,7 @@ namespace calriNo
         Document OpenEx([In, MarshalAs(UnmanagedType.BStr)] string sFileName, [Optional, In, DefaultParameterValue(ZwFileType.zwFileTypeAuto)] ZwFileType Type, [Optional, DefaultParameterValue(false), In] bool bDialog, [Optional, DefaultParameterValue(""), In, MarshalAs(UnmanagedType.BStr)] string sPassword, out int pSecurity);
     }
 
-    [ComImport, Guid("62568021-B381-11D3-8009-004026321E4F"), TypeLibType((short) 0x1050)]
+    [ComImport, Guid("62568021-B381-11D3-8009-004026321E4F"), TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FHidden)]
     public interface IDrawInfo
     {
         /// <summary>
@@ -91,7 +91,7 @@ namespace calriNo
         bool SetSize([In] double lWidth, [In] double lHeight);
     }
 
-    [ComImport, Guid("62568111-B381-11D3-8009-004026321E4F"), TypeLibType((short) 0x1050)]
+    [ComImport, Guid("62568111-B381-11D3-8009-004026321E4F"), TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FHidden)]
     public interface IEllipseArcData
     {
         /// <summary>
@@ -119,7 +119,7 @@ namespace calriNo
         DPoints GetShortVectorPoints();
     }
 
-    [ComImport, TypeLibType((short) 0x1050), Guid("6256810E-B381-11D3-8009-004026321E4F")]
+    [ComImport, TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FHidden), Guid("6256810E-B381-11D3-8009-004026321E4F")]
     public interface IEllipseData
     {
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(0x2801)]
@@ -136,7 +136,7 @@ namespace calriNo
         DPoints GetShortVectorPoints();
     }
 
-    [ComImport, TypeLibType((short) 0x1050), Guid("6256804E-B381-11D3-8009-004026321E4F")]
+    [ComImport, TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FHidden), Guid("6256804E-B381-11D3-8009-004026321E4F")]
     public interface IGlobal
     {
         [DispId(0x1801), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]

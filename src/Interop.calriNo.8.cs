@@ -506,7 +506,7 @@ namespace calriNo
     {
     }
 
-    [ComImport, Guid("62568024-B381-11D3-8009-004026321E4F"), TypeLibType((short) 4176)]
+    [ComImport, Guid("62568024-B381-11D3-8009-004026321E4F"), TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FHidden)]
     public interface INotes : IEnumerable
     {
         [DispId(-4)]

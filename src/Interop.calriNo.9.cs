@@ -15,7 +15,7 @@ namespace calriNo
     /// forwarded to the registered COM object and nothing here runs in managed code. The GUID must
     /// match the registered class, or creating the object fails at runtime.
     /// </summary>
-    [ComImport, Guid("62568127-B381-11D3-8009-004026321E4F"), TypeLibType((System.Int16)2), ClassInterface((System.Int16)0)]
+    [ComImport, Guid("62568127-B381-11D3-8009-004026321E4F"), TypeLibType(TypeLibTypeFlags.FCanCreate), ClassInterface(ClassInterfaceType.None)]
     public class OleItemDataClass : IOleItemData, OleItemData, IPrimitive
     {
         /// <summary>
@@ -62,7 +62,7 @@ namespace calriNo
     /// PPartsClass and PartsClass share DispIds 0x2801 to 0x2804 with the same signatures; only
     /// PartsClass adds Create and Save.
     /// </summary>
-    [ComImport, Guid("62600030-B381-11D3-8009-004026321E4F"), ClassInterface((System.Int16)0), TypeLibType((System.Int16)2)]
+    [ComImport, Guid("62600030-B381-11D3-8009-004026321E4F"), ClassInterface(ClassInterfaceType.None), TypeLibType(TypeLibTypeFlags.FCanCreate)]
     public class PPartsClass : IPParts, PParts
     {
         [DispId(0x2801), System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
@@ -83,7 +83,7 @@ namespace calriNo
     {
     }
 
-    [ComImport, TypeLibType((System.Int16)2), ClassInterface((System.Int16)0), Guid("6260002A-B381-11D3-8009-004026321E4F")]
+    [ComImport, TypeLibType(TypeLibTypeFlags.FCanCreate), ClassInterface(ClassInterfaceType.None), Guid("6260002A-B381-11D3-8009-004026321E4F")]
     public class PartsClass : IParts, Parts
     {
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall), DispId(0x2801)]
@@ -104,7 +104,7 @@ namespace calriNo
         public extern virtual bool Save([MarshalAs(UnmanagedType.BStr), In] string sFileName, [In, MarshalAs(UnmanagedType.Interface)] Document doc);
     }
 
-    [ComImport, Guid("62568126-B381-11D3-8009-004026321E4F"), TypeLibType((System.Int16)4176)]
+    [ComImport, Guid("62568126-B381-11D3-8009-004026321E4F"), TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FHidden)]
     public interface IPickupData
     {
         [DispId(0x2801), System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
@@ -127,7 +127,7 @@ namespace calriNo
     {
     }
 
-    [ComImport, TypeLibType((System.Int16)2), ClassInterface((System.Int16)0), Guid("62568124-B381-11D3-8009-004026321E4F")]
+    [ComImport, TypeLibType(TypeLibTypeFlags.FCanCreate), ClassInterface(ClassInterfaceType.None), Guid("62568124-B381-11D3-8009-004026321E4F")]
     public class PickupDataClass : IPickupData, PickupData, IPrimitive
     {
         [DispId(0x2801), System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
@@ -173,7 +173,7 @@ namespace calriNo
     /// <summary>
     /// Implements System.Collections.IEnumerable so the pen table can be used in a foreach loop.
     /// </summary>
-    [ComImport, TypeLibType((System.Int16)2), ClassInterface((System.Int16)0), Guid("62568031-B381-11D3-8009-004026321E4F")]
+    [ComImport, TypeLibType(TypeLibTypeFlags.FCanCreate), ClassInterface(ClassInterfaceType.None), Guid("62568031-B381-11D3-8009-004026321E4F")]
     public class PlotPensClass : IPlotPens, PlotPens, System.Collections.IEnumerable
     {
         /// <summary>
@@ -208,7 +208,7 @@ namespace calriNo
     /// DefaultMember("Center") makes Center the default member for late-bound and VB-style callers;
     /// the property itself is declared on the interface.
     /// </summary>
-    [ComImport, TypeLibType((System.Int16)2), System.Reflection.DefaultMember("Center"), ClassInterface((System.Int16)0), Guid("6256812D-B381-11D3-8009-004026321E4F")]
+    [ComImport, TypeLibType(TypeLibTypeFlags.FCanCreate), System.Reflection.DefaultMember("Center"), ClassInterface(ClassInterfaceType.None), Guid("6256812D-B381-11D3-8009-004026321E4F")]
     public class PointDataClass : IPointData, PointData, IPrimitive
     {
         [DispId(0x2801), System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
@@ -237,7 +237,7 @@ namespace calriNo
     {
     }
 
-    [ComImport, TypeLibType((System.Int16)2), ClassInterface((System.Int16)0), Guid("62568115-B381-11D3-8009-004026321E4F")]
+    [ComImport, TypeLibType(TypeLibTypeFlags.FCanCreate), ClassInterface(ClassInterfaceType.None), Guid("62568115-B381-11D3-8009-004026321E4F")]
     public class PolyLineDataClass : IPolyLineData, PolyLineData, IPrimitive
     {
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall), DispId(0x2801)]
@@ -290,7 +290,7 @@ namespace calriNo
     /// Base primitive class; the data classes repeat the same four members with DispIds 0x2801 to
     /// 0x2804 so that IPrimitive calls dispatch the same way on every class.
     /// </summary>
-    [ComImport, Guid("62568100-B381-11D3-8009-004026321E4F"), TypeLibType((System.Int16)2), ClassInterface((System.Int16)0)]
+    [ComImport, Guid("62568100-B381-11D3-8009-004026321E4F"), TypeLibType(TypeLibTypeFlags.FCanCreate), ClassInterface(ClassInterfaceType.None)]
     public class PrimitiveClass : IPrimitive, Primitive
     {
         /// <summary>

@@ -5,7 +5,7 @@ namespace calriNo
     using System.Runtime.CompilerServices;
     using System.Runtime.InteropServices;
 
-    [ComImport, Guid("6256805D-B381-11D3-8009-004026321E4F"), TypeLibType((short) 0x1050)]
+    [ComImport, Guid("6256805D-B381-11D3-8009-004026321E4F"), TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FHidden)]
     public interface IDefineBlock : IEnumerable
     {
         /// <summary>
@@ -34,7 +34,7 @@ namespace calriNo
         bool Move([In] double dX, [In] double dY);
     }
 
-    [ComImport, Guid("6256811A-B381-11D3-8009-004026321E4F"), TypeLibType((short) 0x1050)]
+    [ComImport, Guid("6256811A-B381-11D3-8009-004026321E4F"), TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FHidden)]
     public interface IDimensionData
     {
         [return: MarshalAs(UnmanagedType.Interface)]

@@ -21,7 +21,7 @@ namespace calriNo
 	/// </summary>
 	[System.Runtime.InteropServices.ComImport()]
 	[System.Runtime.InteropServices.Guid("62568F02-B381-11D3-8009-004026321E4F")]
-	[System.Runtime.InteropServices.TypeLibType(((System.Int16)(4464)))]
+	[System.Runtime.InteropServices.TypeLibType(System.Runtime.InteropServices.TypeLibTypeFlags.FDual | System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable | System.Runtime.InteropServices.TypeLibTypeFlags.FHidden | System.Runtime.InteropServices.TypeLibTypeFlags.FControl | System.Runtime.InteropServices.TypeLibTypeFlags.FOleAutomation)]
 	public interface ICADDB
 	{
 		
@@ -40,7 +40,7 @@ namespace calriNo
 		/// same one they passed.
 		/// </summary>
 		[System.Runtime.InteropServices.DispId(10241)]
-		[System.Runtime.InteropServices.TypeLibFuncAttribute(((System.Int16)(64)))]
+		[System.Runtime.InteropServices.TypeLibFuncAttribute(System.Runtime.InteropServices.TypeLibFuncFlags.FHidden)]
 		[return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)]
 		IPrimitive Add([System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)] IPrimitive Prim);
 		
@@ -49,7 +49,7 @@ namespace calriNo
 		/// RemoveAll's bGuide flag treats guide elements as a category of their own.
 		/// </summary>
 		[System.Runtime.InteropServices.DispId(10242)]
-		[System.Runtime.InteropServices.TypeLibFuncAttribute(((System.Int16)(64)))]
+		[System.Runtime.InteropServices.TypeLibFuncAttribute(System.Runtime.InteropServices.TypeLibFuncFlags.FHidden)]
 		[return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)]
 		IPrimitive AddGuide([System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)] IPrimitive Prim);
 		
@@ -58,7 +58,7 @@ namespace calriNo
 		/// two kinds of number are not interchangeable.
 		/// </summary>
 		[System.Runtime.InteropServices.DispId(10243)]
-		[System.Runtime.InteropServices.TypeLibFuncAttribute(((System.Int16)(64)))]
+		[System.Runtime.InteropServices.TypeLibFuncAttribute(System.Runtime.InteropServices.TypeLibFuncFlags.FHidden)]
 		bool Remove([System.Runtime.InteropServices.In()] int lIndex);
 		
 		/// <summary>
@@ -66,7 +66,7 @@ namespace calriNo
 		/// it rather than assume success.
 		/// </summary>
 		[System.Runtime.InteropServices.DispId(10244)]
-		[System.Runtime.InteropServices.TypeLibFuncAttribute(((System.Int16)(64)))]
+		[System.Runtime.InteropServices.TypeLibFuncAttribute(System.Runtime.InteropServices.TypeLibFuncFlags.FHidden)]
 		bool SetDelimitter([System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] string sName);
 		
 		/// <summary>
@@ -74,11 +74,11 @@ namespace calriNo
 		/// should not update their own state on false.
 		/// </summary>
 		[System.Runtime.InteropServices.DispId(10245)]
-		[System.Runtime.InteropServices.TypeLibFuncAttribute(((System.Int16)(64)))]
+		[System.Runtime.InteropServices.TypeLibFuncAttribute(System.Runtime.InteropServices.TypeLibFuncFlags.FHidden)]
 		bool Undo();
 		
 		[System.Runtime.InteropServices.DispId(10246)]
-		[System.Runtime.InteropServices.TypeLibFuncAttribute(((System.Int16)(64)))]
+		[System.Runtime.InteropServices.TypeLibFuncAttribute(System.Runtime.InteropServices.TypeLibFuncFlags.FHidden)]
 		bool Redo();
 		
 		/// <summary>
@@ -87,7 +87,7 @@ namespace calriNo
 		/// place.
 		/// </summary>
 		[System.Runtime.InteropServices.DispId(10247)]
-		[System.Runtime.InteropServices.TypeLibFuncAttribute(((System.Int16)(64)))]
+		[System.Runtime.InteropServices.TypeLibFuncAttribute(System.Runtime.InteropServices.TypeLibFuncFlags.FHidden)]
 		int GetHeadPosition();
 		
 		/// <summary>
@@ -96,7 +96,7 @@ namespace calriNo
 		/// same element.
 		/// </summary>
 		[System.Runtime.InteropServices.DispId(10248)]
-		[System.Runtime.InteropServices.TypeLibFuncAttribute(((System.Int16)(64)))]
+		[System.Runtime.InteropServices.TypeLibFuncAttribute(System.Runtime.InteropServices.TypeLibFuncFlags.FHidden)]
 		[return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)]
 		IPrimitive GetNext([System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.Out()] ref int lPos);
 		
@@ -105,7 +105,7 @@ namespace calriNo
 		/// rules as GetHeadPosition.
 		/// </summary>
 		[System.Runtime.InteropServices.DispId(10249)]
-		[System.Runtime.InteropServices.TypeLibFuncAttribute(((System.Int16)(64)))]
+		[System.Runtime.InteropServices.TypeLibFuncAttribute(System.Runtime.InteropServices.TypeLibFuncFlags.FHidden)]
 		int GetTailPosition();
 		
 		/// <summary>
@@ -113,7 +113,7 @@ namespace calriNo
 		/// earlier Next/Prev calls on the same list.
 		/// </summary>
 		[System.Runtime.InteropServices.DispId(10250)]
-		[System.Runtime.InteropServices.TypeLibFuncAttribute(((System.Int16)(64)))]
+		[System.Runtime.InteropServices.TypeLibFuncAttribute(System.Runtime.InteropServices.TypeLibFuncFlags.FHidden)]
 		[return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)]
 		IPrimitive GetPrev([System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.Out()] ref int lPos);
 		
@@ -122,7 +122,7 @@ namespace calriNo
 		/// here.
 		/// </summary>
 		[System.Runtime.InteropServices.DispId(10251)]
-		[System.Runtime.InteropServices.TypeLibFuncAttribute(((System.Int16)(64)))]
+		[System.Runtime.InteropServices.TypeLibFuncAttribute(System.Runtime.InteropServices.TypeLibFuncFlags.FHidden)]
 		[return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)]
 		IPrimitive GetAt([System.Runtime.InteropServices.In()] int lPos);
 		
@@ -131,7 +131,7 @@ namespace calriNo
 		/// void, so there is no success flag to check.
 		/// </summary>
 		[System.Runtime.InteropServices.DispId(10252)]
-		[System.Runtime.InteropServices.TypeLibFuncAttribute(((System.Int16)(64)))]
+		[System.Runtime.InteropServices.TypeLibFuncAttribute(System.Runtime.InteropServices.TypeLibFuncFlags.FHidden)]
 		void SelectAll([System.Runtime.InteropServices.In()] bool bSelect);
 		
 		/// <summary>
@@ -139,7 +139,7 @@ namespace calriNo
 		/// GetSelectNext/GetSelectPrev; do not mix these with the full-list positions.
 		/// </summary>
 		[System.Runtime.InteropServices.DispId(10253)]
-		[System.Runtime.InteropServices.TypeLibFuncAttribute(((System.Int16)(64)))]
+		[System.Runtime.InteropServices.TypeLibFuncAttribute(System.Runtime.InteropServices.TypeLibFuncFlags.FHidden)]
 		int GetSelectHeadPosition();
 		
 		/// <summary>
@@ -147,19 +147,19 @@ namespace calriNo
 		/// full list.
 		/// </summary>
 		[System.Runtime.InteropServices.DispId(10254)]
-		[System.Runtime.InteropServices.TypeLibFuncAttribute(((System.Int16)(64)))]
+		[System.Runtime.InteropServices.TypeLibFuncAttribute(System.Runtime.InteropServices.TypeLibFuncFlags.FHidden)]
 		[return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)]
 		IPrimitive GetSelectNext([System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.Out()] ref int lPos);
 		
 		[System.Runtime.InteropServices.DispId(10255)]
-		[System.Runtime.InteropServices.TypeLibFuncAttribute(((System.Int16)(64)))]
+		[System.Runtime.InteropServices.TypeLibFuncAttribute(System.Runtime.InteropServices.TypeLibFuncFlags.FHidden)]
 		int GetSelectTailPosition();
 		
 		/// <summary>
 		/// Reverse step through the selection, paired with GetSelectTailPosition.
 		/// </summary>
 		[System.Runtime.InteropServices.DispId(10256)]
-		[System.Runtime.InteropServices.TypeLibFuncAttribute(((System.Int16)(64)))]
+		[System.Runtime.InteropServices.TypeLibFuncAttribute(System.Runtime.InteropServices.TypeLibFuncFlags.FHidden)]
 		[return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)]
 		IPrimitive GetSelectPrev([System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.Out()] ref int lPos);
 		
@@ -168,7 +168,7 @@ namespace calriNo
 		/// bGuide. Only CADDBClass gives it a default of false.
 		/// </summary>
 		[System.Runtime.InteropServices.DispId(10257)]
-		[System.Runtime.InteropServices.TypeLibFuncAttribute(((System.Int16)(64)))]
+		[System.Runtime.InteropServices.TypeLibFuncAttribute(System.Runtime.InteropServices.TypeLibFuncFlags.FHidden)]
 		bool RemoveAll([System.Runtime.InteropServices.In()] bool bGuide);
 		
 		/// <summary>
@@ -176,11 +176,11 @@ namespace calriNo
 		/// SelectLayerElement.
 		/// </summary>
 		[System.Runtime.InteropServices.DispId(10258)]
-		[System.Runtime.InteropServices.TypeLibFuncAttribute(((System.Int16)(64)))]
+		[System.Runtime.InteropServices.TypeLibFuncAttribute(System.Runtime.InteropServices.TypeLibFuncFlags.FHidden)]
 		bool RemoveSelect();
 		
 		[System.Runtime.InteropServices.DispId(10259)]
-		[System.Runtime.InteropServices.TypeLibFuncAttribute(((System.Int16)(64)))]
+		[System.Runtime.InteropServices.TypeLibFuncAttribute(System.Runtime.InteropServices.TypeLibFuncFlags.FHidden)]
 		bool RemoveAt([System.Runtime.InteropServices.In()] int lPos);
 		
 		/// <summary>
@@ -188,7 +188,7 @@ namespace calriNo
 		/// required. The class defaults are bPutDrawLayer = false and Cutin = zwCutinTypeNon.
 		/// </summary>
 		[System.Runtime.InteropServices.DispId(10260)]
-		[System.Runtime.InteropServices.TypeLibFuncAttribute(((System.Int16)(64)))]
+		[System.Runtime.InteropServices.TypeLibFuncAttribute(System.Runtime.InteropServices.TypeLibFuncFlags.FHidden)]
 		bool AddParts(
 			[System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)] Parts PartsData, 
 			[System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)] DPoint PutPoint, 
@@ -199,7 +199,7 @@ namespace calriNo
 		/// Same shape and defaults as AddParts, but takes a PParts object.
 		/// </summary>
 		[System.Runtime.InteropServices.DispId(10261)]
-		[System.Runtime.InteropServices.TypeLibFuncAttribute(((System.Int16)(64)))]
+		[System.Runtime.InteropServices.TypeLibFuncAttribute(System.Runtime.InteropServices.TypeLibFuncFlags.FHidden)]
 		bool AddPParts(
 			[System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)] PParts PartsData, 
 			[System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)] DPoint PutPoint, 
@@ -210,7 +210,7 @@ namespace calriNo
 		/// Same shape and defaults as AddParts, but takes a UserSymbol.
 		/// </summary>
 		[System.Runtime.InteropServices.DispId(10262)]
-		[System.Runtime.InteropServices.TypeLibFuncAttribute(((System.Int16)(64)))]
+		[System.Runtime.InteropServices.TypeLibFuncAttribute(System.Runtime.InteropServices.TypeLibFuncFlags.FHidden)]
 		bool AddUserSymbol(
 			[System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)] UserSymbol PartsData, 
 			[System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)] DPoint PutPoint, 
@@ -222,7 +222,7 @@ namespace calriNo
 		/// afterward; the class default is zwKeepSelectDst.
 		/// </summary>
 		[System.Runtime.InteropServices.DispId(10263)]
-		[System.Runtime.InteropServices.TypeLibFuncAttribute(((System.Int16)(64)))]
+		[System.Runtime.InteropServices.TypeLibFuncAttribute(System.Runtime.InteropServices.TypeLibFuncFlags.FHidden)]
 		bool CopyS(
 			[System.Runtime.InteropServices.In()] double dX, 
 			[System.Runtime.InteropServices.In()] double dY, 
@@ -232,7 +232,7 @@ namespace calriNo
 		/// Moves the selection by dX, dY with the same KeepSelect rule as CopyS.
 		/// </summary>
 		[System.Runtime.InteropServices.DispId(10264)]
-		[System.Runtime.InteropServices.TypeLibFuncAttribute(((System.Int16)(64)))]
+		[System.Runtime.InteropServices.TypeLibFuncAttribute(System.Runtime.InteropServices.TypeLibFuncFlags.FHidden)]
 		bool MoveS(
 			[System.Runtime.InteropServices.In()] double dX, 
 			[System.Runtime.InteropServices.In()] double dY, 
@@ -243,7 +243,7 @@ namespace calriNo
 		/// MoveS.
 		/// </summary>
 		[System.Runtime.InteropServices.DispId(10265)]
-		[System.Runtime.InteropServices.TypeLibFuncAttribute(((System.Int16)(64)))]
+		[System.Runtime.InteropServices.TypeLibFuncAttribute(System.Runtime.InteropServices.TypeLibFuncFlags.FHidden)]
 		bool RotateS(
 			[System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)] DPoint CenterPoint, 
 			[System.Runtime.InteropServices.In()] double dAngle, 
@@ -253,20 +253,20 @@ namespace calriNo
 		/// Walks the defined blocks. The walk returns DefineBlock objects, not IPrimitive.
 		/// </summary>
 		[System.Runtime.InteropServices.DispId(10266)]
-		[System.Runtime.InteropServices.TypeLibFuncAttribute(((System.Int16)(64)))]
+		[System.Runtime.InteropServices.TypeLibFuncAttribute(System.Runtime.InteropServices.TypeLibFuncFlags.FHidden)]
 		int GetBlockHeadPosition();
 		
 		[System.Runtime.InteropServices.DispId(10267)]
-		[System.Runtime.InteropServices.TypeLibFuncAttribute(((System.Int16)(64)))]
+		[System.Runtime.InteropServices.TypeLibFuncAttribute(System.Runtime.InteropServices.TypeLibFuncFlags.FHidden)]
 		[return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)]
 		DefineBlock GetBlockNext([System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.Out()] ref int lPos);
 		
 		[System.Runtime.InteropServices.DispId(10268)]
-		[System.Runtime.InteropServices.TypeLibFuncAttribute(((System.Int16)(64)))]
+		[System.Runtime.InteropServices.TypeLibFuncAttribute(System.Runtime.InteropServices.TypeLibFuncFlags.FHidden)]
 		int GetBlockTailPosition();
 		
 		[System.Runtime.InteropServices.DispId(10269)]
-		[System.Runtime.InteropServices.TypeLibFuncAttribute(((System.Int16)(64)))]
+		[System.Runtime.InteropServices.TypeLibFuncAttribute(System.Runtime.InteropServices.TypeLibFuncFlags.FHidden)]
 		[return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)]
 		DefineBlock GetBlockPrev([System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.Out()] ref int lPos);
 		
@@ -274,7 +274,7 @@ namespace calriNo
 		/// Looks a block up by its name, passed as a BSTR.
 		/// </summary>
 		[System.Runtime.InteropServices.DispId(10270)]
-		[System.Runtime.InteropServices.TypeLibFuncAttribute(((System.Int16)(64)))]
+		[System.Runtime.InteropServices.TypeLibFuncAttribute(System.Runtime.InteropServices.TypeLibFuncFlags.FHidden)]
 		[return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)]
 		DefineBlock GetBlock([System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] string sBlockName);
 		
@@ -284,7 +284,7 @@ namespace calriNo
 		/// 0.5.
 		/// </summary>
 		[System.Runtime.InteropServices.DispId(10271)]
-		[System.Runtime.InteropServices.TypeLibFuncAttribute(((System.Int16)(64)))]
+		[System.Runtime.InteropServices.TypeLibFuncAttribute(System.Runtime.InteropServices.TypeLibFuncFlags.FHidden)]
 		bool GetPartialScale(
 			out int lNumeratorX, 
 			out int lDenominatorX, 
@@ -296,7 +296,7 @@ namespace calriNo
 		/// with no value, so pass a nonzero one.
 		/// </summary>
 		[System.Runtime.InteropServices.DispId(10272)]
-		[System.Runtime.InteropServices.TypeLibFuncAttribute(((System.Int16)(64)))]
+		[System.Runtime.InteropServices.TypeLibFuncAttribute(System.Runtime.InteropServices.TypeLibFuncFlags.FHidden)]
 		bool SetPartialScale(
 			[System.Runtime.InteropServices.In()] int lNumeratorX, 
 			[System.Runtime.InteropServices.In()] int lDenominatorX, 
@@ -308,22 +308,22 @@ namespace calriNo
 		/// Next/Prev calls along with the cursor.
 		/// </summary>
 		[System.Runtime.InteropServices.DispId(10273)]
-		[System.Runtime.InteropServices.TypeLibFuncAttribute(((System.Int16)(64)))]
+		[System.Runtime.InteropServices.TypeLibFuncAttribute(System.Runtime.InteropServices.TypeLibFuncFlags.FHidden)]
 		int GetLayerElementHeadPosition([System.Runtime.InteropServices.In()] int lLayerNo);
 		
 		[System.Runtime.InteropServices.DispId(10274)]
-		[System.Runtime.InteropServices.TypeLibFuncAttribute(((System.Int16)(64)))]
+		[System.Runtime.InteropServices.TypeLibFuncAttribute(System.Runtime.InteropServices.TypeLibFuncFlags.FHidden)]
 		[return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)]
 		IPrimitive GetLayerElementNext(
 			[System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.Out()] ref int lPos, 
 			[System.Runtime.InteropServices.In()] int lLayerNo);
 		
 		[System.Runtime.InteropServices.DispId(10275)]
-		[System.Runtime.InteropServices.TypeLibFuncAttribute(((System.Int16)(64)))]
+		[System.Runtime.InteropServices.TypeLibFuncAttribute(System.Runtime.InteropServices.TypeLibFuncFlags.FHidden)]
 		int GetLayerElementTailPosition([System.Runtime.InteropServices.In()] int lLayerNo);
 		
 		[System.Runtime.InteropServices.DispId(10276)]
-		[System.Runtime.InteropServices.TypeLibFuncAttribute(((System.Int16)(64)))]
+		[System.Runtime.InteropServices.TypeLibFuncAttribute(System.Runtime.InteropServices.TypeLibFuncFlags.FHidden)]
 		[return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)]
 		IPrimitive GetLayerElementPrev(
 			[System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.Out()] ref int lPos, 
@@ -333,14 +333,14 @@ namespace calriNo
 		/// Element count for one layer. Use it to size buffers before walking that layer.
 		/// </summary>
 		[System.Runtime.InteropServices.DispId(10277)]
-		[System.Runtime.InteropServices.TypeLibFuncAttribute(((System.Int16)(64)))]
+		[System.Runtime.InteropServices.TypeLibFuncAttribute(System.Runtime.InteropServices.TypeLibFuncFlags.FHidden)]
 		int GetLayerElementCount([System.Runtime.InteropServices.In()] int lLayerNo);
 		
 		/// <summary>
 		/// Registers a block definition and returns the engine's reference to it.
 		/// </summary>
 		[System.Runtime.InteropServices.DispId(10278)]
-		[System.Runtime.InteropServices.TypeLibFuncAttribute(((System.Int16)(64)))]
+		[System.Runtime.InteropServices.TypeLibFuncAttribute(System.Runtime.InteropServices.TypeLibFuncFlags.FHidden)]
 		[return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)]
 		DefineBlock AddBlock([System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)] DefineBlock DefineBlock);
 		
@@ -348,7 +348,7 @@ namespace calriNo
 		/// Removes a block by its name.
 		/// </summary>
 		[System.Runtime.InteropServices.DispId(10279)]
-		[System.Runtime.InteropServices.TypeLibFuncAttribute(((System.Int16)(64)))]
+		[System.Runtime.InteropServices.TypeLibFuncAttribute(System.Runtime.InteropServices.TypeLibFuncFlags.FHidden)]
 		bool RemoveBlock([System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] string sBlockName);
 		
 		/// <summary>
@@ -356,22 +356,22 @@ namespace calriNo
 		/// Next/Prev call that uses this cursor.
 		/// </summary>
 		[System.Runtime.InteropServices.DispId(10280)]
-		[System.Runtime.InteropServices.TypeLibFuncAttribute(((System.Int16)(64)))]
+		[System.Runtime.InteropServices.TypeLibFuncAttribute(System.Runtime.InteropServices.TypeLibFuncFlags.FHidden)]
 		int GetBlockDataHeadPosition([System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] string sBlockName);
 		
 		[System.Runtime.InteropServices.DispId(10281)]
-		[System.Runtime.InteropServices.TypeLibFuncAttribute(((System.Int16)(64)))]
+		[System.Runtime.InteropServices.TypeLibFuncAttribute(System.Runtime.InteropServices.TypeLibFuncFlags.FHidden)]
 		[return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)]
 		IPrimitive GetBlockDataNext(
 			[System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.Out()] ref int lPos, 
 			[System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] string sBlockName);
 		
 		[System.Runtime.InteropServices.DispId(10282)]
-		[System.Runtime.InteropServices.TypeLibFuncAttribute(((System.Int16)(64)))]
+		[System.Runtime.InteropServices.TypeLibFuncAttribute(System.Runtime.InteropServices.TypeLibFuncFlags.FHidden)]
 		int GetBlockDataTailPosition([System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] string sBlockName);
 		
 		[System.Runtime.InteropServices.DispId(10283)]
-		[System.Runtime.InteropServices.TypeLibFuncAttribute(((System.Int16)(64)))]
+		[System.Runtime.InteropServices.TypeLibFuncAttribute(System.Runtime.InteropServices.TypeLibFuncFlags.FHidden)]
 		[return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)]
 		IPrimitive GetBlockDataPrev(
 			[System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.Out()] ref int lPos, 
@@ -382,22 +382,22 @@ namespace calriNo
 		/// block data walk.
 		/// </summary>
 		[System.Runtime.InteropServices.DispId(10284)]
-		[System.Runtime.InteropServices.TypeLibFuncAttribute(((System.Int16)(64)))]
+		[System.Runtime.InteropServices.TypeLibFuncAttribute(System.Runtime.InteropServices.TypeLibFuncFlags.FHidden)]
 		int GetGroupDataHeadPosition([System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] string sGroupName);
 		
 		[System.Runtime.InteropServices.DispId(10285)]
-		[System.Runtime.InteropServices.TypeLibFuncAttribute(((System.Int16)(64)))]
+		[System.Runtime.InteropServices.TypeLibFuncAttribute(System.Runtime.InteropServices.TypeLibFuncFlags.FHidden)]
 		[return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)]
 		IPrimitive GetGroupDataNext(
 			[System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.Out()] ref int lPos, 
 			[System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] string sGroupName);
 		
 		[System.Runtime.InteropServices.DispId(10286)]
-		[System.Runtime.InteropServices.TypeLibFuncAttribute(((System.Int16)(64)))]
+		[System.Runtime.InteropServices.TypeLibFuncAttribute(System.Runtime.InteropServices.TypeLibFuncFlags.FHidden)]
 		int GetGroupDataTailPosition([System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] string sGroupName);
 		
 		[System.Runtime.InteropServices.DispId(10287)]
-		[System.Runtime.InteropServices.TypeLibFuncAttribute(((System.Int16)(64)))]
+		[System.Runtime.InteropServices.TypeLibFuncAttribute(System.Runtime.InteropServices.TypeLibFuncFlags.FHidden)]
 		[return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)]
 		IPrimitive GetGroupDataPrev(
 			[System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.Out()] ref int lPos, 
@@ -407,7 +407,7 @@ namespace calriNo
 		/// Acts on the current selection. The bGroup flag chooses between grouping and ungrouping.
 		/// </summary>
 		[System.Runtime.InteropServices.DispId(10288)]
-		[System.Runtime.InteropServices.TypeLibFuncAttribute(((System.Int16)(64)))]
+		[System.Runtime.InteropServices.TypeLibFuncAttribute(System.Runtime.InteropServices.TypeLibFuncFlags.FHidden)]
 		bool GroupS([System.Runtime.InteropServices.In()] bool bGroup);
 		
 		/// <summary>
@@ -415,7 +415,7 @@ namespace calriNo
 		/// bSelect.
 		/// </summary>
 		[System.Runtime.InteropServices.DispId(10289)]
-		[System.Runtime.InteropServices.TypeLibFuncAttribute(((System.Int16)(64)))]
+		[System.Runtime.InteropServices.TypeLibFuncAttribute(System.Runtime.InteropServices.TypeLibFuncFlags.FHidden)]
 		bool SelectArea(
 			[System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)] DPoint FirstPoint, 
 			[System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)] DPoint LastPoint, 
@@ -426,22 +426,22 @@ namespace calriNo
 		/// the cursor.
 		/// </summary>
 		[System.Runtime.InteropServices.DispId(10290)]
-		[System.Runtime.InteropServices.TypeLibFuncAttribute(((System.Int16)(64)))]
+		[System.Runtime.InteropServices.TypeLibFuncAttribute(System.Runtime.InteropServices.TypeLibFuncFlags.FHidden)]
 		int GetClassTypeHeadPosition([System.Runtime.InteropServices.In()] ZwClassType ClassType);
 		
 		[System.Runtime.InteropServices.DispId(10291)]
-		[System.Runtime.InteropServices.TypeLibFuncAttribute(((System.Int16)(64)))]
+		[System.Runtime.InteropServices.TypeLibFuncAttribute(System.Runtime.InteropServices.TypeLibFuncFlags.FHidden)]
 		[return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)]
 		IPrimitive GetClassTypeNext(
 			[System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.Out()] ref int lPos, 
 			[System.Runtime.InteropServices.In()] ZwClassType ClassType);
 		
 		[System.Runtime.InteropServices.DispId(10292)]
-		[System.Runtime.InteropServices.TypeLibFuncAttribute(((System.Int16)(64)))]
+		[System.Runtime.InteropServices.TypeLibFuncAttribute(System.Runtime.InteropServices.TypeLibFuncFlags.FHidden)]
 		int GetClassTypeTailPosition([System.Runtime.InteropServices.In()] ZwClassType ClassType);
 		
 		[System.Runtime.InteropServices.DispId(10293)]
-		[System.Runtime.InteropServices.TypeLibFuncAttribute(((System.Int16)(64)))]
+		[System.Runtime.InteropServices.TypeLibFuncAttribute(System.Runtime.InteropServices.TypeLibFuncFlags.FHidden)]
 		[return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)]
 		IPrimitive GetClassTypePrev(
 			[System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.Out()] ref int lPos, 
@@ -452,13 +452,13 @@ namespace calriNo
 		/// instead leaves the source elements in place.
 		/// </summary>
 		[System.Runtime.InteropServices.DispId(10294)]
-		[System.Runtime.InteropServices.TypeLibFuncAttribute(((System.Int16)(64)))]
+		[System.Runtime.InteropServices.TypeLibFuncAttribute(System.Runtime.InteropServices.TypeLibFuncFlags.FHidden)]
 		bool ChangeLayerElement(
 			[System.Runtime.InteropServices.In()] int lSrcLayerNo, 
 			[System.Runtime.InteropServices.In()] int lDstLayerNo);
 		
 		[System.Runtime.InteropServices.DispId(10295)]
-		[System.Runtime.InteropServices.TypeLibFuncAttribute(((System.Int16)(64)))]
+		[System.Runtime.InteropServices.TypeLibFuncAttribute(System.Runtime.InteropServices.TypeLibFuncFlags.FHidden)]
 		bool CopyLayerElement(
 			[System.Runtime.InteropServices.In()] int lSrcLayerNo, 
 			[System.Runtime.InteropServices.In()] int lDstLayerNo);
@@ -467,14 +467,14 @@ namespace calriNo
 		/// Removes every element on the given layer.
 		/// </summary>
 		[System.Runtime.InteropServices.DispId(10296)]
-		[System.Runtime.InteropServices.TypeLibFuncAttribute(((System.Int16)(64)))]
+		[System.Runtime.InteropServices.TypeLibFuncAttribute(System.Runtime.InteropServices.TypeLibFuncFlags.FHidden)]
 		bool RemoveLayerElement([System.Runtime.InteropServices.In()] int lLayerNo);
 		
 		/// <summary>
 		/// Selects or deselects every element on one layer.
 		/// </summary>
 		[System.Runtime.InteropServices.DispId(10297)]
-		[System.Runtime.InteropServices.TypeLibFuncAttribute(((System.Int16)(64)))]
+		[System.Runtime.InteropServices.TypeLibFuncAttribute(System.Runtime.InteropServices.TypeLibFuncFlags.FHidden)]
 		bool SelectLayerElement(
 			[System.Runtime.InteropServices.In()] int lLayerNo, 
 			[System.Runtime.InteropServices.In()] bool bSelect);
@@ -830,7 +830,7 @@ namespace calriNo
 	/// </summary>
 	[System.Runtime.InteropServices.ComImport()]
 	[System.Runtime.InteropServices.Guid("62568108-B381-11D3-8009-004026321E4F")]
-	[System.Runtime.InteropServices.TypeLibType(((System.Int16)(4464)))]
+	[System.Runtime.InteropServices.TypeLibType(System.Runtime.InteropServices.TypeLibTypeFlags.FDual | System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable | System.Runtime.InteropServices.TypeLibTypeFlags.FHidden | System.Runtime.InteropServices.TypeLibTypeFlags.FControl | System.Runtime.InteropServices.TypeLibTypeFlags.FOleAutomation)]
 	public interface ICircleData : IPrimitive
 	{
 		
@@ -838,7 +838,7 @@ namespace calriNo
 		/// Returns a new primitive. Cast it if circle members are needed.
 		/// </summary>
 		[System.Runtime.InteropServices.DispId(10241)]
-		[System.Runtime.InteropServices.TypeLibFuncAttribute(((System.Int16)(64)))]
+		[System.Runtime.InteropServices.TypeLibFuncAttribute(System.Runtime.InteropServices.TypeLibFuncFlags.FHidden)]
 		[return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)]
 		new IPrimitive Copy();
 		
@@ -846,11 +846,11 @@ namespace calriNo
 		/// doc is optional. Through the class, leaving it out passes null.
 		/// </summary>
 		[System.Runtime.InteropServices.DispId(10242)]
-		[System.Runtime.InteropServices.TypeLibFuncAttribute(((System.Int16)(64)))]
+		[System.Runtime.InteropServices.TypeLibFuncAttribute(System.Runtime.InteropServices.TypeLibFuncFlags.FHidden)]
 		new bool Validate([System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.Optional()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)] Document doc);
 		
 		[System.Runtime.InteropServices.DispId(10243)]
-		[System.Runtime.InteropServices.TypeLibFuncAttribute(((System.Int16)(64)))]
+		[System.Runtime.InteropServices.TypeLibFuncAttribute(System.Runtime.InteropServices.TypeLibFuncFlags.FHidden)]
 		new bool Move(
 			[System.Runtime.InteropServices.In()] double dX, 
 			[System.Runtime.InteropServices.In()] double dY);
@@ -859,7 +859,7 @@ namespace calriNo
 		/// Rotates the element by dAngle about CenterPoint.
 		/// </summary>
 		[System.Runtime.InteropServices.DispId(10244)]
-		[System.Runtime.InteropServices.TypeLibFuncAttribute(((System.Int16)(64)))]
+		[System.Runtime.InteropServices.TypeLibFuncAttribute(System.Runtime.InteropServices.TypeLibFuncFlags.FHidden)]
 		new bool Rotate(
 			[System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)] DPoint CenterPoint, 
 			[System.Runtime.InteropServices.In()] double dAngle);
@@ -924,7 +924,7 @@ namespace calriNo
 	/// </summary>
 	[System.Runtime.InteropServices.ComImport()]
 	[System.Runtime.InteropServices.Guid("62600029-B381-11D3-8009-004026321E4F")]
-	[System.Runtime.InteropServices.TypeLibType(((System.Int16)(4464)))]
+	[System.Runtime.InteropServices.TypeLibType(System.Runtime.InteropServices.TypeLibTypeFlags.FDual | System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable | System.Runtime.InteropServices.TypeLibTypeFlags.FHidden | System.Runtime.InteropServices.TypeLibTypeFlags.FControl | System.Runtime.InteropServices.TypeLibTypeFlags.FOleAutomation)]
 	public interface ICommandBars
 	{
 		
@@ -977,7 +977,7 @@ namespace calriNo
 	/// </summary>
 	[System.Runtime.InteropServices.ComImport()]
 	[System.Runtime.InteropServices.Guid("62568015-B381-11D3-8009-004026321E4F")]
-	[System.Runtime.InteropServices.TypeLibType(((System.Int16)(4464)))]
+	[System.Runtime.InteropServices.TypeLibType(System.Runtime.InteropServices.TypeLibTypeFlags.FDual | System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable | System.Runtime.InteropServices.TypeLibTypeFlags.FHidden | System.Runtime.InteropServices.TypeLibTypeFlags.FControl | System.Runtime.InteropServices.TypeLibTypeFlags.FOleAutomation)]
 	public interface IDPoints
 	{
 		
@@ -989,7 +989,7 @@ namespace calriNo
 		/// Builds a point from the two coordinates, stores it and returns it.
 		/// </summary>
 		[System.Runtime.InteropServices.DispId(10241)]
-		[System.Runtime.InteropServices.TypeLibFuncAttribute(((System.Int16)(64)))]
+		[System.Runtime.InteropServices.TypeLibFuncAttribute(System.Runtime.InteropServices.TypeLibFuncFlags.FHidden)]
 		[return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)]
 		DPoint Add(
 			[System.Runtime.InteropServices.In()] double dX, 
@@ -999,7 +999,7 @@ namespace calriNo
 		/// Removes by index. The bool result reports whether the engine removed a point.
 		/// </summary>
 		[System.Runtime.InteropServices.DispId(10242)]
-		[System.Runtime.InteropServices.TypeLibFuncAttribute(((System.Int16)(64)))]
+		[System.Runtime.InteropServices.TypeLibFuncAttribute(System.Runtime.InteropServices.TypeLibFuncFlags.FHidden)]
 		bool Remove([System.Runtime.InteropServices.In()] int lIndex);
 	}
 	
