@@ -177,13 +177,11 @@ namespace calriNo
         }
         private void Init()
         {
-            System.Runtime.InteropServices.ComTypes.IConnectionPoint cp = null;
             // Identifies the outgoing event interface whose connection point the container is
             // asked for.
-            System.Guid g = new System.Guid(new byte[]{0x03,0x9d,0x88,0x7c,0xd5,0xaa,0xcf,0x11,0xb8,0x9d,0x00,0xa0,0x24,0x0c,0x94,0x7c});
+            System.Guid g = typeof(IApplicationEvents).GUID;
             // FindConnectionPoint fails if the container does not expose that interface.
-            m_ConnectionPointContainer.FindConnectionPoint(ref g, out cp);
-            m_ConnectionPoint = (System.Runtime.InteropServices.ComTypes.IConnectionPoint)cp;
+            m_ConnectionPointContainer.FindConnectionPoint(ref g, out m_ConnectionPoint);
 
             m_aEventSinkHelpers = new System.Collections.ArrayList();
         }

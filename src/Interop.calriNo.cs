@@ -133,10 +133,8 @@ namespace calriNo {
 		/// take place.
 		/// </summary>
 		private void Init() {
-			IConnectionPoint cp = null;
-			Guid g = new Guid(new byte[] { 0x23, 0x00, 0x60, 0x62, 0x81, 0xb3, 0xd3, 0x11, 0x80, 0x09, 0x00, 0x40, 0x26, 0x32, 0x1e, 0x4f });
-			m_ConnectionPointContainer.FindConnectionPoint(ref g, out cp);
-			m_ConnectionPoint = (IConnectionPoint)cp;
+			Guid g = typeof(IToolEvents).GUID;
+			m_ConnectionPointContainer.FindConnectionPoint(ref g, out m_ConnectionPoint);
 			m_aEventSinkHelpers = new System.Collections.ArrayList();
 		}
 
@@ -696,10 +694,8 @@ namespace calriNo {
 		/// when the first handler is added, or again after all handlers have been removed.
 		/// </summary>
 		private void Init() {
-			IConnectionPoint cp = null;
-			Guid g = new Guid(new byte[] { 0x54, 0xd, 0x21, 0xd4, 0xcb, 0x23, 0xcf, 0x11, 0x9f, 0x3d, 0x0, 0xa0, 0x24, 0xc, 0x94, 0x7c });
-			m_ConnectionPointContainer.FindConnectionPoint(ref g, out cp);
-			m_ConnectionPoint = (IConnectionPoint)cp;
+			Guid g = typeof(IDocumentEvents).GUID;
+			m_ConnectionPointContainer.FindConnectionPoint(ref g, out m_ConnectionPoint);
 			m_aEventSinkHelpers = new System.Collections.ArrayList();
 		}
 
