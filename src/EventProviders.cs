@@ -840,7 +840,8 @@ namespace calriNo {
 
 	#region IApplicationEvents_Event Event Source Provider
 	/// <summary>
-	/// The teardown part of the application event provider; the rest is in Interop.calriNo.2.cs.
+	/// The teardown part of the application event provider; the rest is in
+	/// IApplicationEvents_EventProvider.cs.
 	/// </summary>
 	internal sealed partial class IApplicationEvents_EventProvider {
 		public void Finalize() {
